@@ -1,0 +1,1142 @@
+#pragma warning disable 1591
+
+namespace ChatAID
+{
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form2 : global::System.Windows.Forms.Form
+    {
+        private global::System.Windows.Forms.Button _Buttoa34;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa34
+        {
+            get
+            {
+                return _Buttoa34;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa34;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa34 = value;
+                _x = _Buttoa34;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa35;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa35
+        {
+            get
+            {
+                return _Buttoa35;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa35;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa35 = value;
+                _x = _Buttoa35;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa36;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa36
+        {
+            get
+            {
+                return _Buttoa36;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa36;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa36 = value;
+                _x = _Buttoa36;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa37;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa37
+        {
+            get
+            {
+                return _Buttoa37;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa37;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa37 = value;
+                _x = _Buttoa37;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa38;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa38
+        {
+            get
+            {
+                return _Buttoa38;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa38;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa38 = value;
+                _x = _Buttoa38;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa39;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa39
+        {
+            get
+            {
+                return _Buttoa39;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa39;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa39 = value;
+                _x = _Buttoa39;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa40;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa40
+        {
+            get
+            {
+                return _Buttoa40;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa40;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa40 = value;
+                _x = _Buttoa40;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa41;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa41
+        {
+            get
+            {
+                return _Buttoa41;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa41;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa41 = value;
+                _x = _Buttoa41;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa42;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa42
+        {
+            get
+            {
+                return _Buttoa42;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa42;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa42 = value;
+                _x = _Buttoa42;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa43;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa43
+        {
+            get
+            {
+                return _Buttoa43;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa43;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa43 = value;
+                _x = _Buttoa43;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa44;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa44
+        {
+            get
+            {
+                return _Buttoa44;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa44;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa44 = value;
+                _x = _Buttoa44;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa45;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa45
+        {
+            get
+            {
+                return _Buttoa45;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa45;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa45 = value;
+                _x = _Buttoa45;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa46;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa46
+        {
+            get
+            {
+                return _Buttoa46;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa46;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa46 = value;
+                _x = _Buttoa46;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa47;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa47
+        {
+            get
+            {
+                return _Buttoa47;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa47;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa47 = value;
+                _x = _Buttoa47;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa48;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa48
+        {
+            get
+            {
+                return _Buttoa48;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa48;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa48 = value;
+                _x = _Buttoa48;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa49;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa49
+        {
+            get
+            {
+                return _Buttoa49;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa49;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa49 = value;
+                _x = _Buttoa49;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa50;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa50
+        {
+            get
+            {
+                return _Buttoa50;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa50;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa50 = value;
+                _x = _Buttoa50;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa51;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa51
+        {
+            get
+            {
+                return _Buttoa51;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa51;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa51 = value;
+                _x = _Buttoa51;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa52;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa52
+        {
+            get
+            {
+                return _Buttoa52;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa52;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa52 = value;
+                _x = _Buttoa52;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa53;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa53
+        {
+            get
+            {
+                return _Buttoa53;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa53;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa53 = value;
+                _x = _Buttoa53;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa54;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa54
+        {
+            get
+            {
+                return _Buttoa54;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa54;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa54 = value;
+                _x = _Buttoa54;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa55;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa55
+        {
+            get
+            {
+                return _Buttoa55;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa55;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa55 = value;
+                _x = _Buttoa55;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa56;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa56
+        {
+            get
+            {
+                return _Buttoa56;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa56;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa56 = value;
+                _x = _Buttoa56;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa57;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa57
+        {
+            get
+            {
+                return _Buttoa57;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa57;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa57 = value;
+                _x = _Buttoa57;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa58;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa58
+        {
+            get
+            {
+                return _Buttoa58;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa58;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa58 = value;
+                _x = _Buttoa58;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa59;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa59
+        {
+            get
+            {
+                return _Buttoa59;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa59;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa59 = value;
+                _x = _Buttoa59;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoa60;
+
+        internal virtual global::System.Windows.Forms.Button Buttoa60
+        {
+            get
+            {
+                return _Buttoa60;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoa60;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoa60 = value;
+                _x = _Buttoa60;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.FlowLayoutPanel _FlowLayoutPanel3;
+
+        internal virtual global::System.Windows.Forms.FlowLayoutPanel FlowLayoutPanel3
+        {
+            get
+            {
+                return _FlowLayoutPanel3;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _FlowLayoutPanel3 = value;
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc1;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc1
+        {
+            get
+            {
+                return _Buttoc1;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc1;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc1 = value;
+                _x = _Buttoc1;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc2;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc2
+        {
+            get
+            {
+                return _Buttoc2;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc2;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc2 = value;
+                _x = _Buttoc2;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc3;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc3
+        {
+            get
+            {
+                return _Buttoc3;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc3;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc3 = value;
+                _x = _Buttoc3;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc4;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc4
+        {
+            get
+            {
+                return _Buttoc4;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc4;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc4 = value;
+                _x = _Buttoc4;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc5;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc5
+        {
+            get
+            {
+                return _Buttoc5;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc5;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc5 = value;
+                _x = _Buttoc5;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc6;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc6
+        {
+            get
+            {
+                return _Buttoc6;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc6;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc6 = value;
+                _x = _Buttoc6;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc7;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc7
+        {
+            get
+            {
+                return _Buttoc7;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc7;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc7 = value;
+                _x = _Buttoc7;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc8;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc8
+        {
+            get
+            {
+                return _Buttoc8;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc8;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc8 = value;
+                _x = _Buttoc8;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+
+        private global::System.Windows.Forms.Button _Buttoc9;
+
+        internal virtual global::System.Windows.Forms.Button Buttoc9
+        {
+            get
+            {
+                return _Buttoc9;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
+                var _x = _Buttoc9;
+                if (_x != null)
+                {
+                    _x.Click -= clickHandler;
+                    _x.MouseDown -= mouseDownHandler;
+                }
+
+                _Buttoc9 = value;
+                _x = _Buttoc9;
+                if (_x != null)
+                {
+                    _x.Click += clickHandler;
+                    _x.MouseDown += mouseDownHandler;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
