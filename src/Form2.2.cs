@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace ChatAID
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class Form2 : Form
     {
         //Form は、コンポーネント一覧に後処理を実行するために dispose をオーバーライドします。

@@ -2,11 +2,8 @@
 
 namespace ChatAID
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form2 : global::System.Windows.Forms.Form
     {
-        private global::System.Windows.Forms.Button _Buttoa34;
-
         internal virtual global::System.Windows.Forms.Button Buttoa34
         {
             get
@@ -35,8 +32,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa35;
 
         internal virtual global::System.Windows.Forms.Button Buttoa35
         {
@@ -67,8 +62,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa36;
-
         internal virtual global::System.Windows.Forms.Button Buttoa36
         {
             get
@@ -97,8 +90,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa37;
 
         internal virtual global::System.Windows.Forms.Button Buttoa37
         {
@@ -129,8 +120,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa38;
-
         internal virtual global::System.Windows.Forms.Button Buttoa38
         {
             get
@@ -159,8 +148,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa39;
 
         internal virtual global::System.Windows.Forms.Button Buttoa39
         {
@@ -191,8 +178,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa40;
-
         internal virtual global::System.Windows.Forms.Button Buttoa40
         {
             get
@@ -221,8 +206,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa41;
 
         internal virtual global::System.Windows.Forms.Button Buttoa41
         {
@@ -253,8 +236,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa42;
-
         internal virtual global::System.Windows.Forms.Button Buttoa42
         {
             get
@@ -283,8 +264,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa43;
 
         internal virtual global::System.Windows.Forms.Button Buttoa43
         {
@@ -315,8 +294,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa44;
-
         internal virtual global::System.Windows.Forms.Button Buttoa44
         {
             get
@@ -345,8 +322,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa45;
 
         internal virtual global::System.Windows.Forms.Button Buttoa45
         {
@@ -377,8 +352,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa46;
-
         internal virtual global::System.Windows.Forms.Button Buttoa46
         {
             get
@@ -407,8 +380,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa47;
 
         internal virtual global::System.Windows.Forms.Button Buttoa47
         {
@@ -439,8 +410,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa48;
-
         internal virtual global::System.Windows.Forms.Button Buttoa48
         {
             get
@@ -469,8 +438,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa49;
 
         internal virtual global::System.Windows.Forms.Button Buttoa49
         {
@@ -501,8 +468,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa50;
-
         internal virtual global::System.Windows.Forms.Button Buttoa50
         {
             get
@@ -531,8 +496,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa51;
 
         internal virtual global::System.Windows.Forms.Button Buttoa51
         {
@@ -563,8 +526,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa52;
-
         internal virtual global::System.Windows.Forms.Button Buttoa52
         {
             get
@@ -593,8 +554,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa53;
 
         internal virtual global::System.Windows.Forms.Button Buttoa53
         {
@@ -625,8 +584,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa54;
-
         internal virtual global::System.Windows.Forms.Button Buttoa54
         {
             get
@@ -655,8 +612,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa55;
 
         internal virtual global::System.Windows.Forms.Button Buttoa55
         {
@@ -687,8 +642,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa56;
-
         internal virtual global::System.Windows.Forms.Button Buttoa56
         {
             get
@@ -717,8 +670,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa57;
 
         internal virtual global::System.Windows.Forms.Button Buttoa57
         {
@@ -749,8 +700,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa58;
-
         internal virtual global::System.Windows.Forms.Button Buttoa58
         {
             get
@@ -779,8 +728,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoa59;
 
         internal virtual global::System.Windows.Forms.Button Buttoa59
         {
@@ -811,8 +758,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoa60;
-
         internal virtual global::System.Windows.Forms.Button Buttoa60
         {
             get
@@ -842,8 +787,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.FlowLayoutPanel _FlowLayoutPanel3;
-
         internal virtual global::System.Windows.Forms.FlowLayoutPanel FlowLayoutPanel3
         {
             get
@@ -857,8 +800,6 @@ namespace ChatAID
                 _FlowLayoutPanel3 = value;
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoc1;
 
         internal virtual global::System.Windows.Forms.Button Buttoc1
         {
@@ -889,8 +830,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoc2;
-
         internal virtual global::System.Windows.Forms.Button Buttoc2
         {
             get
@@ -919,8 +858,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoc3;
 
         internal virtual global::System.Windows.Forms.Button Buttoc3
         {
@@ -951,8 +888,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoc4;
-
         internal virtual global::System.Windows.Forms.Button Buttoc4
         {
             get
@@ -981,8 +916,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoc5;
 
         internal virtual global::System.Windows.Forms.Button Buttoc5
         {
@@ -1013,8 +946,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoc6;
-
         internal virtual global::System.Windows.Forms.Button Buttoc6
         {
             get
@@ -1043,8 +974,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoc7;
 
         internal virtual global::System.Windows.Forms.Button Buttoc7
         {
@@ -1075,8 +1004,6 @@ namespace ChatAID
             }
         }
 
-        private global::System.Windows.Forms.Button _Buttoc8;
-
         internal virtual global::System.Windows.Forms.Button Buttoc8
         {
             get
@@ -1105,8 +1032,6 @@ namespace ChatAID
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _Buttoc9;
 
         internal virtual global::System.Windows.Forms.Button Buttoc9
         {

@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using ChatAID.My;
@@ -549,114 +550,6 @@ namespace ChatAID
 		[AccessedThroughProperty("Buttoc9")]
 		private Button _Buttoc9;
 
-		[AccessedThroughProperty("Buttoc10")]
-		private Button _Buttoc10;
-
-		[AccessedThroughProperty("Buttoc11")]
-		private Button _Buttoc11;
-
-		[AccessedThroughProperty("Buttoc12")]
-		private Button _Buttoc12;
-
-		[AccessedThroughProperty("Buttoc13")]
-		private Button _Buttoc13;
-
-		[AccessedThroughProperty("Buttoc14")]
-		private Button _Buttoc14;
-
-		[AccessedThroughProperty("Buttoc15")]
-		private Button _Buttoc15;
-
-		[AccessedThroughProperty("Buttoc16")]
-		private Button _Buttoc16;
-
-		[AccessedThroughProperty("Buttoc17")]
-		private Button _Buttoc17;
-
-		[AccessedThroughProperty("Buttoc18")]
-		private Button _Buttoc18;
-
-		[AccessedThroughProperty("Buttoc19")]
-		private Button _Buttoc19;
-
-		[AccessedThroughProperty("Buttoc20")]
-		private Button _Buttoc20;
-
-		[AccessedThroughProperty("Buttoc21")]
-		private Button _Buttoc21;
-
-		[AccessedThroughProperty("Buttoc22")]
-		private Button _Buttoc22;
-
-		[AccessedThroughProperty("Buttoc23")]
-		private Button _Buttoc23;
-
-		[AccessedThroughProperty("Buttoc24")]
-		private Button _Buttoc24;
-
-		[AccessedThroughProperty("Buttoc25")]
-		private Button _Buttoc25;
-
-		[AccessedThroughProperty("Buttoc26")]
-		private Button _Buttoc26;
-
-		[AccessedThroughProperty("Buttoc27")]
-		private Button _Buttoc27;
-
-		[AccessedThroughProperty("Buttoc28")]
-		private Button _Buttoc28;
-
-		[AccessedThroughProperty("Buttoc29")]
-		private Button _Buttoc29;
-
-		[AccessedThroughProperty("Buttoc30")]
-		private Button _Buttoc30;
-
-		[AccessedThroughProperty("Buttoc31")]
-		private Button _Buttoc31;
-
-		[AccessedThroughProperty("Buttoc32")]
-		private Button _Buttoc32;
-
-		[AccessedThroughProperty("Buttoc33")]
-		private Button _Buttoc33;
-
-		[AccessedThroughProperty("Buttoc34")]
-		private Button _Buttoc34;
-
-		[AccessedThroughProperty("Buttoc35")]
-		private Button _Buttoc35;
-
-		[AccessedThroughProperty("Buttoc36")]
-		private Button _Buttoc36;
-
-		[AccessedThroughProperty("Buttoc37")]
-		private Button _Buttoc37;
-
-		[AccessedThroughProperty("Buttoc38")]
-		private Button _Buttoc38;
-
-		[AccessedThroughProperty("Buttoc39")]
-		private Button _Buttoc39;
-
-		[AccessedThroughProperty("Buttoc40")]
-		private Button _Buttoc40;
-
-		[AccessedThroughProperty("Buttoc41")]
-		private Button _Buttoc41;
-
-		[AccessedThroughProperty("Buttoc42")]
-		private Button _Buttoc42;
-
-		[AccessedThroughProperty("Buttoc43")]
-		private Button _Buttoc43;
-
-		[AccessedThroughProperty("Buttoc44")]
-		private Button _Buttoc44;
-
-		[AccessedThroughProperty("Buttoc45")]
-		private Button _Buttoc45;
-
 		[AccessedThroughProperty("Buttoc46")]
 		private Button _Buttoc46;
 
@@ -767,117 +660,6 @@ namespace ChatAID
 
 		[AccessedThroughProperty("Buttob21")]
 		private Button _Buttob21;
-
-		[AccessedThroughProperty("Buttob22")]
-		private Button _Buttob22;
-
-		[AccessedThroughProperty("Buttob23")]
-		private Button _Buttob23;
-
-		[AccessedThroughProperty("Buttob24")]
-		private Button _Buttob24;
-
-		[AccessedThroughProperty("Buttob25")]
-		private Button _Buttob25;
-
-		[AccessedThroughProperty("Buttob26")]
-		private Button _Buttob26;
-
-		[AccessedThroughProperty("Buttob27")]
-		private Button _Buttob27;
-
-		[AccessedThroughProperty("Buttob28")]
-		private Button _Buttob28;
-
-		[AccessedThroughProperty("Buttob29")]
-		private Button _Buttob29;
-
-		[AccessedThroughProperty("Buttob30")]
-		private Button _Buttob30;
-
-		[AccessedThroughProperty("Buttob31")]
-		private Button _Buttob31;
-
-		[AccessedThroughProperty("Buttob32")]
-		private Button _Buttob32;
-
-		[AccessedThroughProperty("Buttob33")]
-		private Button _Buttob33;
-
-		[AccessedThroughProperty("Buttob34")]
-		private Button _Buttob34;
-
-		[AccessedThroughProperty("Buttob35")]
-		private Button _Buttob35;
-
-		[AccessedThroughProperty("Buttob36")]
-		private Button _Buttob36;
-
-		[AccessedThroughProperty("Buttob37")]
-		private Button _Buttob37;
-
-		[AccessedThroughProperty("Buttob38")]
-		private Button _Buttob38;
-
-		[AccessedThroughProperty("Buttob39")]
-		private Button _Buttob39;
-
-		[AccessedThroughProperty("Buttob40")]
-		private Button _Buttob40;
-
-		[AccessedThroughProperty("Buttob41")]
-		private Button _Buttob41;
-
-		[AccessedThroughProperty("Buttob42")]
-		private Button _Buttob42;
-
-		[AccessedThroughProperty("Buttob43")]
-		private Button _Buttob43;
-
-		[AccessedThroughProperty("Buttob44")]
-		private Button _Buttob44;
-
-		[AccessedThroughProperty("Buttob45")]
-		private Button _Buttob45;
-
-		[AccessedThroughProperty("Buttob46")]
-		private Button _Buttob46;
-
-		[AccessedThroughProperty("Buttob47")]
-		private Button _Buttob47;
-
-		[AccessedThroughProperty("Buttob48")]
-		private Button _Buttob48;
-
-		[AccessedThroughProperty("Buttob49")]
-		private Button _Buttob49;
-
-		[AccessedThroughProperty("Buttob50")]
-		private Button _Buttob50;
-
-		[AccessedThroughProperty("Buttob51")]
-		private Button _Buttob51;
-
-		[AccessedThroughProperty("Buttob52")]
-		private Button _Buttob52;
-
-		[AccessedThroughProperty("Buttob53")]
-		private Button _Buttob53;
-
-		[AccessedThroughProperty("Buttob54")]
-		private Button _Buttob54;
-
-		[AccessedThroughProperty("Buttob55")]
-		private Button _Buttob55;
-
-		[AccessedThroughProperty("Buttob56")]
-		private Button _Buttob56;
-
-		[AccessedThroughProperty("Buttob57")]
-		private Button _Buttob57;
-
-		[AccessedThroughProperty("Buttob58")]
-		private Button _Buttob58;
 
 		[AccessedThroughProperty("Buttob59")]
 		private Button _Buttob59;
@@ -1208,117 +990,6 @@ namespace ChatAID
 
 		[AccessedThroughProperty("Buttoe46")]
 		private Button _Buttoe46;
-
-		[AccessedThroughProperty("Buttoe47")]
-		private Button _Buttoe47;
-
-		[AccessedThroughProperty("Buttoe48")]
-		private Button _Buttoe48;
-
-		[AccessedThroughProperty("Buttoe49")]
-		private Button _Buttoe49;
-
-		[AccessedThroughProperty("Buttoe50")]
-		private Button _Buttoe50;
-
-		[AccessedThroughProperty("Buttoe51")]
-		private Button _Buttoe51;
-
-		[AccessedThroughProperty("Buttoe52")]
-		private Button _Buttoe52;
-
-		[AccessedThroughProperty("Buttoe53")]
-		private Button _Buttoe53;
-
-		[AccessedThroughProperty("Buttoe54")]
-		private Button _Buttoe54;
-
-		[AccessedThroughProperty("Buttoe55")]
-		private Button _Buttoe55;
-
-		[AccessedThroughProperty("Buttoe56")]
-		private Button _Buttoe56;
-
-		[AccessedThroughProperty("Buttoe57")]
-		private Button _Buttoe57;
-
-		[AccessedThroughProperty("Buttoe58")]
-		private Button _Buttoe58;
-
-		[AccessedThroughProperty("Buttoe59")]
-		private Button _Buttoe59;
-
-		[AccessedThroughProperty("Buttoe60")]
-		private Button _Buttoe60;
-
-		[AccessedThroughProperty("FlowLayoutPanel7")]
-		private FlowLayoutPanel _FlowLayoutPanel7;
-
-		[AccessedThroughProperty("Buttof1")]
-		private Button _Buttof1;
-
-		[AccessedThroughProperty("Buttof2")]
-		private Button _Buttof2;
-
-		[AccessedThroughProperty("Buttof3")]
-		private Button _Buttof3;
-
-		[AccessedThroughProperty("Buttof4")]
-		private Button _Buttof4;
-
-		[AccessedThroughProperty("Buttof5")]
-		private Button _Buttof5;
-
-		[AccessedThroughProperty("Buttof6")]
-		private Button _Buttof6;
-
-		[AccessedThroughProperty("Buttof7")]
-		private Button _Buttof7;
-
-		[AccessedThroughProperty("Buttof8")]
-		private Button _Buttof8;
-
-		[AccessedThroughProperty("Buttof9")]
-		private Button _Buttof9;
-
-		[AccessedThroughProperty("Buttof10")]
-		private Button _Buttof10;
-
-		[AccessedThroughProperty("Buttof11")]
-		private Button _Buttof11;
-
-		[AccessedThroughProperty("Buttof12")]
-		private Button _Buttof12;
-
-		[AccessedThroughProperty("Buttof13")]
-		private Button _Buttof13;
-
-		[AccessedThroughProperty("Buttof14")]
-		private Button _Buttof14;
-
-		[AccessedThroughProperty("Buttof15")]
-		private Button _Buttof15;
-
-		[AccessedThroughProperty("Buttof16")]
-		private Button _Buttof16;
-
-		[AccessedThroughProperty("Buttof17")]
-		private Button _Buttof17;
-
-		[AccessedThroughProperty("Buttof18")]
-		private Button _Buttof18;
-
-		[AccessedThroughProperty("Buttof19")]
-		private Button _Buttof19;
-
-		[AccessedThroughProperty("Buttof20")]
-		private Button _Buttof20;
-
-		[AccessedThroughProperty("Buttof21")]
-		private Button _Buttof21;
-
-		[AccessedThroughProperty("Buttof22")]
-		private Button _Buttof22;
 
 		[AccessedThroughProperty("Buttof23")]
 		private Button _Buttof23;
@@ -2230,5 +1901,132 @@ namespace ChatAID
 		/// </summary>
 		[DllImport("user32.dll", EntryPoint = "mouse_event")]
 		private static extern void mouse_event(Module1.MouseEventFlag flags, int dx, int dy, uint data, UIntPtr extraInfo);
+
+		/// <summary>
+		/// Puts each tab's entries on its buttons in slot order: the reply text before "dgerpic"
+		/// on slot n for entry n-1, and empty text on the slots past the last entry.
+		/// </summary>
+		public void setmsg1()
+		{
+			checked
+			{
+				for (int i = 0; i < 10; i++)
+				{
+					string[] array = Regex.Split(Module1.msgbuf1[i], "dgerabc", RegexOptions.IgnoreCase);
+					for (int j = 1; j <= 60; j++)
+					{
+						TabControl1.TabPages[i].Controls.Find(ButtonPrefixes[i] + Conversions.ToString(j), searchAllChildren: true)[0].Text = ((j <= array.Length) ? Regex.Split(array[j - 1], "dgerpic", RegexOptions.IgnoreCase)[0] : "");
+					}
+				}
+			}
+		}
+
+		private void Form2_Load(object sender, EventArgs e)
+		{
+			RadioCEnter = Operators.CompareString(Module1.GetStrFromINI("sec1", "RadioCEnter", "", Module1.inifile), "True", TextCompare: false) == 0;
+			RadioLeft = Operators.CompareString(Module1.GetStrFromINI("sec1", "RadioLeft", "", Module1.inifile), "True", TextCompare: false) == 0;
+			checked
+			{
+				for (int i = 0; i < 10; i++)
+				{
+					Module1.msgbuf1[i] = Module1.GetStrFromINI("sec2", "msg" + Conversions.ToString(i), "", Module1.inifile);
+					TabControl1.TabPages[i].Text = Module1.GetStrFromINI("sec2", "tab" + Conversions.ToString(i), TabControl1.TabPages[i].Text, Module1.inifile);
+				}
+			}
+			setmsg1();
+			LabelR.Visible = !Module1.rflag;
+		}
+
+		/// <summary>
+		/// The first activation makes the desktop shortcut and starts the capture loop.
+		/// </summary>
+		private void Form2_Activated(object sender, EventArgs e)
+		{
+			if (firstopenflag)
+			{
+				firstopenflag = false;
+				CreateDesktopShortcut();
+				changeState();
+			}
+		}
+
+		/// <summary>
+		/// Capture stops while the form is minimized and starts again when it is restored.
+		/// </summary>
+		private void Form2_Resize(object sender, EventArgs e)
+		{
+			if (WindowState == FormWindowState.Minimized)
+			{
+				minimizeform = true;
+				isRuning = true;
+				changeState();
+			}
+			else if (minimizeform)
+			{
+				minimizeform = false;
+				isRuning = false;
+				changeState();
+			}
+		}
+
+		private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			checked
+			{
+				for (int i = 0; i < 10; i++)
+				{
+					Module1.WriteStrINI("sec2", "msg" + Conversions.ToString(i), Module1.msgbuf1[i], Module1.inifile);
+					Module1.WriteStrINI("sec2", "tab" + Conversions.ToString(i), TabControl1.TabPages[i].Text, Module1.inifile);
+				}
+			}
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			PasteEntry((Button)sender, true);
+		}
+
+		private void 输入到消息框ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			PasteEntry(Module1.ctrlbuf, false);
+		}
+
+		/// <summary>
+		/// Pastes the button's entry into the message box of the docked chat window: the reply
+		/// text, then the picture its second field names where that file exists, then the send
+		/// key when send is set. Nothing happens while no window is docked or the slot is empty.
+		/// </summary>
+		private void PasteEntry(Button button, bool send)
+		{
+			if (hwndW == IntPtr.Zero || Operators.CompareString(button.Text, "", TextCompare: false) == 0)
+			{
+				return;
+			}
+			int num = Array.IndexOf(ButtonPrefixes, Strings.Mid(button.Name, 1, 6));
+			string[] array = Regex.Split(Regex.Split(Module1.msgbuf1[num], "dgerabc", RegexOptions.IgnoreCase)[checked((int)Math.Round(Conversion.Val(Strings.Mid(button.Name, 7)) - 1.0))], "dgerpic", RegexOptions.IgnoreCase);
+			Clipboard.SetText(array[0]);
+			Module1.RECT lpRect = default(Module1.RECT);
+			GetWindowRect(hwndW, ref lpRect);
+			checked
+			{
+				int num2 = (lpRect.Left + lpRect.Right) / 2;
+				int num3 = lpRect.Bottom - 80;
+				SetCursorPos(num2, num3);
+				mouse_event(Module1.MouseEventFlag.LeftDown, num2, num3, 0u, UIntPtr.Zero);
+				Thread.Sleep(20);
+				mouse_event(Module1.MouseEventFlag.LeftUp, num2, num3, 0u, UIntPtr.Zero);
+				Thread.Sleep(20);
+			}
+			SendKeys.SendWait("^v");
+			if (array.Length == 2 && System.IO.File.Exists(array[1]))
+			{
+				Clipboard.SetImage(Image.FromFile(array[1]));
+				SendKeys.SendWait("^v");
+			}
+			if (send)
+			{
+				SendKeys.SendWait(RadioCEnter ? "^{ENTER}" : "{ENTER}");
+			}
+		}
 	}
 }

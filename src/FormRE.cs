@@ -536,6 +536,14 @@ namespace ChatAID
 			}
 		}
 		
+		/// <summary>
+		/// The registration code of a serial: the serial encrypted with the module's DES.
+		/// </summary>
+		internal static string Uencry(string sn)
+		{
+			return Module1.EncryptDes(sn, "PH_KEY_6", "PH_IV__6");
+		}
+		
 		private void ButtonC_Click(System.Object sender, EventArgs e)
 		{
 			Clipboard.SetText(TextBoxS.Text);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace ChatAID
 {
-	[DesignerGenerated]
     public partial class Form2 : Form
 	{
 		/// <summary>
