@@ -64,8 +64,18 @@ namespace ChatAID.Tests
             return form;
         }
 
+        /// <summary>
+        /// Closes the main form after disposing the dialogs it opened, so that no finalizer is left to dispose them.
+        /// </summary>
         public static void Close(Form form)
         {
+            foreach (var field in typeof(MyProject.MyForms).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                if (field.GetValue(MyProject.Forms) is Form dialog && dialog != form)
+                {
+                    dialog.Dispose();
+                }
+            }
             form.Close();
             form.Dispose();
         }
