@@ -67,7 +67,7 @@ namespace ChatAID.Tests
         /// <summary>
         /// Closes the main form after disposing the dialogs it opened, so that no finalizer is left to dispose them.
         /// </summary>
-        public static void Close(Form form)
+        public static void Close(Form2 form)
         {
             foreach (var field in typeof(MyProject.MyForms).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
             {
@@ -76,6 +76,7 @@ namespace ChatAID.Tests
                     dialog.Dispose();
                 }
             }
+            form.关闭捕捉ToolStripMenuItem.PerformClick();
             form.Close();
             form.Dispose();
         }
