@@ -424,7 +424,7 @@ namespace ChatAID
 			GeneraterSN2022666();
 		}
 		
-		private void GeneraterSN2022666()
+		internal void GeneraterSN2022666()
 		{
 			string mcode = null;
 			int i;

@@ -19,8 +19,18 @@ namespace ChatAID.Tests
     {
         private static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
 
+        /// <summary>
+        /// What xdg-open was asked to open: the tests put a recording xdg-open first on PATH.
+        /// </summary>
+        public static readonly string Opened = Path.Combine(Environment.CurrentDirectory, "opened.txt");
+
         static Ui()
         {
+            string bin = Path.Combine(Environment.CurrentDirectory, "bin");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             var thread = new Thread(() =>
             {
                 foreach (Action action in Queue.GetConsumingEnumerable())
@@ -65,7 +75,7 @@ namespace ChatAID.Tests
         }
 
         /// <summary>
-        /// Closes the main form after disposing the dialogs it opened, so that no finalizer is left to dispose them.
+        /// Closes the main form after releasing the dialogs it owned, so that no finalizer of theirs reaches it.
         /// </summary>
         public static void Close(Form2 form)
         {
@@ -73,7 +83,7 @@ namespace ChatAID.Tests
             {
                 if (field.GetValue(MyProject.Forms) is Form dialog && dialog != form)
                 {
-                    dialog.Dispose();
+                    dialog.Owner = null;
                 }
             }
             form.关闭捕捉ToolStripMenuItem.PerformClick();
@@ -82,14 +92,14 @@ namespace ChatAID.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog whose title starts with title once it is shown.
+        /// Answers the next modal dialog that matches once it is shown.
         /// </summary>
-        public static void Answer(string title, Action<Form> answer)
+        public static void Answer(Func<Form, bool> match, Action<Form> answer)
         {
             EventHandler idle = null;
             idle = (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && f.Text.StartsWith(title));
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && match(f));
                 if (dialog != null)
                 {
                     Application.Idle -= idle;
@@ -99,8 +109,9 @@ namespace ChatAID.Tests
             Application.Idle += idle;
         }
 
-        public static Button ButtonOf(Form2 form, string name) =>
-            (Button)form.TabControl1.Controls.Find(name, true).Single();
+        public static void Answer(string title, Action<Form> answer) => Answer(f => f.Text.StartsWith(title), answer);
+
+        public static void Answer<T>(Action<T> answer) where T : Form => Answer(f => f is T, f => answer((T)f));
 
         /// <summary>
         /// Right-clicks a phrase button (its MouseDown), as the context menu needs.
