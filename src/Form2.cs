@@ -1938,10 +1938,13 @@ namespace ChatAID
 			// machine's serial, made as the registration form makes it, and flh1, fag1 and fbo1
 			// must be re1 as the registration form encrypted it.
 			string text = Module1.GetStrFromINI("sec3", "re1", "", Module1.inifile);
-			MyProject.Forms.FormRE.GeneraterSN2022666();
-			if (Operators.CompareString(text, "", TextCompare: false) != 0 && Strings.InStr(text, FormRE.Uencry(MyProject.Forms.FormRE.TextBoxS.Text), CompareMethod.Binary) > 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "flh1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_3", "PH_IV__3"), TextCompare: false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "fag1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_4", "PH_IV__4"), TextCompare: false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "fbo1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_5", "PH_IV__5"), TextCompare: false) == 0)
+			if (Operators.CompareString(text, "", TextCompare: false) != 0)
 			{
-				Module1.rflag = true;
+				MyProject.Forms.FormRE.GeneraterSN2022666();
+				if (Strings.InStr(text, FormRE.Uencry(MyProject.Forms.FormRE.TextBoxS.Text), CompareMethod.Binary) > 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "flh1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_3", "PH_IV__3"), TextCompare: false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "fag1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_4", "PH_IV__4"), TextCompare: false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "fbo1", "", Module1.inifile), Module1.EncryptDes(text, "PH_KEY_5", "PH_IV__5"), TextCompare: false) == 0)
+				{
+					Module1.rflag = true;
+				}
 			}
 			LabelR.Visible = !Module1.rflag;
 		}
