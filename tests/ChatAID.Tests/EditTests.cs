@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ChatAID.My;
 using Xunit;
 
 namespace ChatAID.Tests
@@ -9,15 +8,7 @@ namespace ChatAID.Tests
     /// </summary>
     public class EditTests
     {
-        private static void OnStarted(string msg0, System.Action<Form2> act)
-        {
-            Ui.Run(() =>
-            {
-                Form2 form = Ui.Start("[sec2]", "msg0=" + msg0);
-                try { act(form); }
-                finally { Ui.Close(form); }
-            });
-        }
+        private static void OnStarted(string msg0, System.Action<Form2> act) => Ui.OnStarted(act, "[sec2]", "msg0=" + msg0);
 
         private static string[] Texts(Form2 form) => new[] { form.Button1.Text, form.Button2.Text, form.Button3.Text };
 
@@ -127,28 +118,20 @@ namespace ChatAID.Tests
         [Fact]
         public void BatchEditPutsTheNonEmptyLinesBackOnTheTab()
         {
-            Ui.Run(() =>
+            Ui.OnStarted(form =>
             {
-                Form2 form = Ui.Start("[sec2]", "msg0=adgerabc", "msg1=xdgerabcydgerpicp.pngdgerabc");
-                try
+                Ui.RightClick(form.Buttoa1);
+                Ui.Answer("批量编辑", d =>
                 {
-                    Ui.RightClick(form.Buttoa1);
-                    Ui.Answer("批量编辑", d =>
-                    {
-                        var f4 = (Form4)d;
-                        Assert.Equal("x\r\nydgerpicp.png", f4.TextBox1.Text);
-                        f4.TextBox1.Text = "x\r\n\r\nz\r\n";
-                        f4.ButtonS.PerformClick();
-                    });
-                    form.批量编辑ToolStripMenuItem.PerformClick();
-                    Assert.Equal(new[] { "x", "z", "" }, new[] { form.Buttoa1.Text, form.Buttoa2.Text, form.Buttoa3.Text });
-                    Assert.Equal("a", form.Button1.Text);
-                }
-                finally
-                {
-                    Ui.Close(form);
-                }
-            });
+                    var f4 = (Form4)d;
+                    Assert.Equal("x\r\nydgerpicp.png", f4.TextBox1.Text);
+                    f4.TextBox1.Text = "x\r\n\r\nz\r\n";
+                    f4.ButtonS.PerformClick();
+                });
+                form.批量编辑ToolStripMenuItem.PerformClick();
+                Assert.Equal(new[] { "x", "z", "" }, new[] { form.Buttoa1.Text, form.Buttoa2.Text, form.Buttoa3.Text });
+                Assert.Equal("a", form.Button1.Text);
+            }, "[sec2]", "msg0=adgerabc", "msg1=xdgerabcydgerpicp.pngdgerabc");
         }
 
         [Fact]
@@ -165,20 +148,11 @@ namespace ChatAID.Tests
                 });
                 form.添加ToolStripMenuItem.PerformClick();
             });
-            Ui.Run(() =>
+            Module1.msgbuf1[0] = "";
+            Ui.OnRestarted(form =>
             {
-                Module1.msgbuf1[0] = "";
-                Form2 form = MyProject.Forms.Form2;
-                form.Show();
-                try
-                {
-                    Assert.Equal(new[] { "a", "b", "" }, Texts(form));
-                    Assert.Equal("问候", form.TabPage1.Text);
-                }
-                finally
-                {
-                    Ui.Close(form);
-                }
+                Assert.Equal(new[] { "a", "b", "" }, Texts(form));
+                Assert.Equal("问候", form.TabPage1.Text);
             });
         }
     }

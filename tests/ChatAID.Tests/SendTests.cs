@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,27 +9,16 @@ namespace ChatAID.Tests
     /// </summary>
     public class SendTests
     {
-        private static void Activate(Form2 form) =>
-            typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { System.EventArgs.Empty });
-
         private static void Docked(string radioLeft, System.Action<Form2, ChatWindow> act)
         {
             using (var chat = new ChatWindow(300, 100))
             {
-                Ui.Run(() =>
+                Ui.OnStarted(form =>
                 {
-                    Form2 form = Ui.Start("[sec1]", "RadioLeft=" + radioLeft, "[sec2]", "msg0=你好dgerabc在吗？dgerpic/nonexistent.pngdgerabc");
-                    try
-                    {
-                        Activate(form);
-                        Assert.True(ChatWindow.Until(() => form.TopMost));
-                        act(form, chat);
-                    }
-                    finally
-                    {
-                        Ui.Close(form);
-                    }
-                });
+                    Ui.Activate(form);
+                    Assert.True(ChatWindow.Until(() => form.TopMost));
+                    act(form, chat);
+                }, "[sec1]", "RadioLeft=" + radioLeft, "[sec2]", "msg0=你好dgerabc在吗？dgerpic/nonexistent.pngdgerabc");
             }
         }
 
@@ -83,37 +71,21 @@ namespace ChatAID.Tests
         [Fact]
         public void NothingIsSentWhileNoChatWindowIsDocked()
         {
-            Ui.Run(() =>
+            Ui.OnStarted(form =>
             {
-                Form2 form = Ui.Start("[sec2]", "msg0=你好dgerabc");
-                try
-                {
-                    Clipboard.SetText("before");
-                    form.Button1.PerformClick();
-                    Assert.Equal("before", Clipboard.GetText());
-                }
-                finally
-                {
-                    Ui.Close(form);
-                }
-            });
+                Clipboard.SetText("before");
+                form.Button1.PerformClick();
+                Assert.Equal("before", Clipboard.GetText());
+            }, "[sec2]", "msg0=你好dgerabc");
         }
 
         [Fact]
         public void TestClicksAt850And880()
         {
-            Ui.Run(() =>
+            Ui.OnStarted(form =>
             {
-                Form2 form = Ui.Start();
-                try
-                {
-                    form.TestToolStripMenuItem.PerformClick();
-                    Assert.Equal(new Point(850, 880), Cursor.Position);
-                }
-                finally
-                {
-                    Ui.Close(form);
-                }
+                form.TestToolStripMenuItem.PerformClick();
+                Assert.Equal(new Point(850, 880), Cursor.Position);
             });
         }
     }

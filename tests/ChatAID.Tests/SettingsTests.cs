@@ -1,28 +1,16 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
-using ChatAID.My;
 using Microsoft.Win32;
 using Xunit;
 
 namespace ChatAID.Tests
 {
     /// <summary>
-    /// Settings, registration, help, website links and the desktop shortcut.
+    /// Settings, registration, help and the desktop shortcut.
     /// </summary>
     public class SettingsTests
     {
-        private static void OnStarted(Action<Form2> act, params string[] ini)
-        {
-            Ui.Run(() =>
-            {
-                Form2 form = Ui.Start(ini);
-                try { act(form); }
-                finally { Ui.Close(form); }
-            });
-        }
-
         private static string Ini(string section, string key) => Module1.GetStrFromINI(section, key, "", Module1.inifile);
 
         private static string[] Opened() => File.Exists(Ui.Opened) ? File.ReadAllLines(Ui.Opened) : new string[0];
@@ -30,7 +18,7 @@ namespace ChatAID.Tests
         [Fact]
         public void SendKeyAndDockSideAreSavedAndReachTheMainFormAtTheNextStart()
         {
-            OnStarted(form =>
+            Ui.OnStarted(form =>
             {
                 Ui.Answer<About>(about =>
                 {
@@ -43,19 +31,13 @@ namespace ChatAID.Tests
                 Assert.True(form.RadioCEnter && form.RadioLeft);
                 Assert.Equal(new[] { "True", "True" }, new[] { Ini("sec1", "RadioCEnter"), Ini("sec1", "RadioLeft") });
             });
-            Ui.Run(() =>
-            {
-                Form2 form = MyProject.Forms.Form2;
-                form.Show();
-                Assert.True(form.RadioCEnter && form.RadioLeft);
-                Ui.Close(form);
-            });
+            Ui.OnRestarted(form => Assert.True(form.RadioCEnter && form.RadioLeft));
         }
 
         [Fact]
         public void StartAtLogonWritesAndRemovesTheRunValue()
         {
-            OnStarted(form =>
+            Ui.OnStarted(form =>
             {
                 Ui.Answer<About>(about =>
                 {
@@ -75,7 +57,7 @@ namespace ChatAID.Tests
         [Fact]
         public void RegistrationShowsTheSerialCopiesAndPastesAndRefusesAWrongCode()
         {
-            OnStarted(form =>
+            Ui.OnStarted(form =>
             {
                 string serial = null;
                 Ui.Answer<FormRE>(re =>
@@ -103,7 +85,7 @@ namespace ChatAID.Tests
         [Fact]
         public void AHandWrittenWrongCodeDoesNotCountAsRegistered()
         {
-            OnStarted(form =>
+            Ui.OnStarted(form =>
             {
                 Assert.False(Module1.rflag);
                 Assert.True(form.LabelR.Visible);
@@ -114,7 +96,7 @@ namespace ChatAID.Tests
         [Fact]
         public void HelpOpensTheHelpFileThroughExplorerWhenItIsThere()
         {
-            OnStarted(form =>
+            Ui.OnStarted(form =>
             {
                 File.Delete(Ui.Opened);
                 form.帮助ToolStripMenuItem1.PerformClick();
@@ -131,11 +113,10 @@ namespace ChatAID.Tests
         {
             string shortcut = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "ChatAID.lnk");
             File.Delete(shortcut);
-            MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic);
-            OnStarted(form => onActivated.Invoke(form, new object[] { EventArgs.Empty }));
+            Ui.OnStarted(Ui.Activate);
             Assert.Contains("Target=" + Application.StartupPath + "\\ChatAID.exe", File.ReadAllText(shortcut));
             File.WriteAllText(shortcut, "kept");
-            OnStarted(form => onActivated.Invoke(form, new object[] { EventArgs.Empty }));
+            Ui.OnStarted(Ui.Activate);
             Assert.Equal("kept", File.ReadAllText(shortcut));
         }
     }

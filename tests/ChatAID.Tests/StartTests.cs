@@ -9,32 +9,24 @@ namespace ChatAID.Tests
         [Fact]
         public void StartShowsTenTabsOfSixtyButtonsWithSavedPhrasesAndTabNames()
         {
-            Ui.Run(() =>
+            Ui.OnStarted(form =>
             {
-                Form2 form = Ui.Start("[sec2]", "msg0=你好dgerabc在吗？dgerpicpic.pngdgerabc", "msg2=第三组dgerabc", "tab0=问候", "tab2=售后");
-                try
+                Assert.Equal(10, form.TabControl1.TabPages.Count);
+                string[] prefixes = { "Button", "Buttoa", "Buttob", "Buttoc", "Buttod", "Buttoe", "Buttof", "Buttog", "Buttoh", "Buttoi" };
+                for (int i = 0; i < 10; i++)
                 {
-                    Assert.Equal(10, form.TabControl1.TabPages.Count);
-                    string[] prefixes = { "Button", "Buttoa", "Buttob", "Buttoc", "Buttod", "Buttoe", "Buttof", "Buttog", "Buttoh", "Buttoi" };
-                    for (int i = 0; i < 10; i++)
-                    {
-                        var panel = (FlowLayoutPanel)form.TabControl1.TabPages[i].Controls["FlowLayoutPanel" + (i + 1)];
-                        Assert.Equal(Enumerable.Range(1, 60).Select(n => prefixes[i] + n), panel.Controls.Cast<Control>().Select(c => c.Name));
-                    }
-                    Assert.Equal(new[] { "你好", "在吗？", "" }, new[] { form.Button1.Text, form.Button2.Text, form.Button3.Text });
-                    Assert.Equal("第三组", form.Buttob1.Text);
-                    Assert.Equal("", form.Buttoa1.Text);
-                    Assert.Equal(new[] { "问候", "常用2", "售后" }, form.TabControl1.TabPages.Cast<TabPage>().Take(3).Select(p => p.Text));
-                    Assert.True(form.LabelR.Visible);
-                    Assert.Same(form.ContextMenuStrip1, form.Buttoi60.ContextMenuStrip);
-                    Assert.Same(form.ContextMenuStrip2, form.ToolStripSplitButton1.DropDown);
-                    Assert.Same(form.ContextMenuStrip2, form.ToolStripSplitButton2.DropDown);
+                    var panel = (FlowLayoutPanel)form.TabControl1.TabPages[i].Controls["FlowLayoutPanel" + (i + 1)];
+                    Assert.Equal(Enumerable.Range(1, 60).Select(n => prefixes[i] + n), panel.Controls.Cast<Control>().Select(c => c.Name));
                 }
-                finally
-                {
-                    Ui.Close(form);
-                }
-            });
+                Assert.Equal(new[] { "你好", "在吗？", "" }, new[] { form.Button1.Text, form.Button2.Text, form.Button3.Text });
+                Assert.Equal("第三组", form.Buttob1.Text);
+                Assert.Equal("", form.Buttoa1.Text);
+                Assert.Equal(new[] { "问候", "常用2", "售后" }, form.TabControl1.TabPages.Cast<TabPage>().Take(3).Select(p => p.Text));
+                Assert.True(form.LabelR.Visible);
+                Assert.Same(form.ContextMenuStrip1, form.Buttoi60.ContextMenuStrip);
+                Assert.Same(form.ContextMenuStrip2, form.ToolStripSplitButton1.DropDown);
+                Assert.Same(form.ContextMenuStrip2, form.ToolStripSplitButton2.DropDown);
+            }, "[sec2]", "msg0=你好dgerabc在吗？dgerpicpic.pngdgerabc", "msg2=第三组dgerabc", "tab0=问候", "tab2=售后");
         }
     }
 }

@@ -63,21 +63,38 @@ namespace ChatAID.Tests
         }
 
         /// <summary>
-        /// Starts the program's main form on a fresh INI holding these lines.
+        /// Starts the program's main form on a fresh INI holding these lines, runs act on it and closes it.
         /// </summary>
-        public static Form2 Start(params string[] ini)
+        public static void OnStarted(Action<Form2> act, params string[] ini) => Run(() =>
         {
             File.WriteAllLines(Module1.inifile.Replace('\\', '/'), ini);
             Module1.rflag = false;
+            Shown(act);
+        });
+
+        /// <summary>
+        /// Starts the main form again on the INI the last run left, runs act on it and closes it.
+        /// </summary>
+        public static void OnRestarted(Action<Form2> act) => Run(() => Shown(act));
+
+        private static void Shown(Action<Form2> act)
+        {
             Form2 form = MyProject.Forms.Form2;
             form.Show();
-            return form;
+            try { act(form); }
+            finally { Close(form); }
         }
+
+        /// <summary>
+        /// Raises the main form's Activated as the window system does when it is first shown.
+        /// </summary>
+        public static void Activate(Form2 form) =>
+            typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
 
         /// <summary>
         /// Closes the main form after releasing the dialogs it owned, so that no finalizer of theirs reaches it.
         /// </summary>
-        public static void Close(Form2 form)
+        private static void Close(Form2 form)
         {
             foreach (var field in typeof(MyProject.MyForms).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
             {
