@@ -20,6 +20,11 @@ namespace ChatAID.Tests
         private static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
 
         /// <summary>
+        /// The dialogs answered since the main form was started.
+        /// </summary>
+        private static readonly System.Collections.Generic.List<Form> Dialogs = new System.Collections.Generic.List<Form>();
+
+        /// <summary>
         /// What xdg-open was asked to open: the tests put a recording xdg-open first on PATH.
         /// </summary>
         public static readonly string Opened = Path.Combine(Environment.CurrentDirectory, "opened.txt");
@@ -92,17 +97,15 @@ namespace ChatAID.Tests
             typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
 
         /// <summary>
-        /// Closes the main form after releasing the dialogs it owned, so that no finalizer of theirs reaches it.
+        /// Closes the main form after disposing every dialog the test showed, so that no finalizer of theirs reaches it.
         /// </summary>
         private static void Close(Form2 form)
         {
-            foreach (var field in typeof(MyProject.MyForms).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            foreach (Form dialog in Dialogs.Where(d => d != form))
             {
-                if (field.GetValue(MyProject.Forms) is Form dialog && dialog != form)
-                {
-                    dialog.Owner = null;
-                }
+                dialog.Dispose();
             }
+            Dialogs.Clear();
             form.关闭捕捉ToolStripMenuItem.PerformClick();
             form.Close();
             form.Dispose();
@@ -120,6 +123,7 @@ namespace ChatAID.Tests
                 if (dialog != null)
                 {
                     Application.Idle -= idle;
+                    Dialogs.Add(dialog);
                     answer(dialog);
                 }
             };
