@@ -1105,7 +1105,9 @@ namespace ChatAID
                     // CreateSubKey opens the per-user Run key, creating it if absent. The entry
                     // stores the current StartupPath, so the logon launch points at wherever the
                     // exe lived when the box was ticked.
-                    global::ChatAID.My.MyProject.Computer.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run").SetValue("ChatAID.exe", global::System.Windows.Forms.Application.StartupPath + "\\ChatAID.exe");
+                    var run = global::ChatAID.My.MyProject.Computer.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+                    run.SetValue("ChatAID.exe", global::System.Windows.Forms.Application.StartupPath + "\\ChatAID.exe");
+                    run.Close();
                     global::Microsoft.VisualBasic.Interaction.MsgBox("开机自动启动设置成功！");
                     // The INI mirrors the registry as "1" or "0", because About_Load reads the
                     // state back from the INI rather than from the registry.

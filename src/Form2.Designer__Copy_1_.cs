@@ -135,25 +135,19 @@ namespace ChatAID
             set
             {
                 EventHandler value2 = Button1_Click;
-                EventHandler value3 = Button1_Click;
-                MouseEventHandler value4 = Button1_MouseDown;
-                MouseEventHandler value5 = Button1_MouseDown;
+                MouseEventHandler value3 = Button1_MouseDown;
                 Button buttog = _Buttog42;
                 if (buttog != null)
                 {
                     buttog.Click -= value2;
-                    buttog.Click -= value3;
-                    buttog.MouseDown -= value4;
-                    buttog.MouseDown -= value5;
+                    buttog.MouseDown -= value3;
                 }
                 _Buttog42 = value;
                 buttog = _Buttog42;
                 if (buttog != null)
                 {
                     buttog.Click += value2;
-                    buttog.Click += value3;
-                    buttog.MouseDown += value4;
-                    buttog.MouseDown += value5;
+                    buttog.MouseDown += value3;
                 }
             }
         }

@@ -1805,7 +1805,7 @@ namespace ChatAID
 		/// The text is truncated to nMaxCount minus one characters. Zero is returned both for an
 		/// empty title and on failure.
 		/// </summary>
-		[DllImport("User32", EntryPoint = "GetWindowTextW", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
+		[DllImport("User32", EntryPoint = "GetWindowTextW", CharSet = CharSet.Unicode, ExactSpelling = true, SetLastError = true)]
 		private static extern int GetWindowText(IntPtr hwnd, StringBuilder lpString, int nMaxCount);
 
 		/// <summary>
@@ -1845,7 +1845,7 @@ namespace ChatAID
 		/// calls that pass the previous result walk all matching children in order.
 		/// </summary>
 		[DllImport("user32", EntryPoint = "FindWindowExA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-		private static extern IntPtr FindWindowEx(long hWnd1, long hWnd2, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpsz1, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpsz2);
+		private static extern IntPtr FindWindowEx(IntPtr hWnd1, IntPtr hWnd2, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpsz1, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpsz2);
 
 		/// <summary>
 		/// Posts to the target's queue and returns without waiting. Any buffer passed in lParam
@@ -1853,14 +1853,14 @@ namespace ChatAID
 		/// SendMessage instead.
 		/// </summary>
 		[DllImport("user32", EntryPoint = "PostMessageA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-		private static extern long PostMessage(long hwnd, long wMsg, long wParam, long lParam);
+		private static extern bool PostMessage(IntPtr hwnd, int wMsg, IntPtr wParam, IntPtr lParam);
 
 		/// <summary>
 		/// Blocks the calling thread. Called on the UI thread, it freezes the form for the whole
 		/// duration.
 		/// </summary>
 		[DllImport("kernel32", EntryPoint = "Sleep", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-		private static extern void Sleep(long dwMilliseconds);
+		private static extern void Sleep(int dwMilliseconds);
 
 		/// <summary>
 		/// The string must be pre-sized, for example to GetWindowTextLength plus one spaces,

@@ -59,6 +59,13 @@ namespace ChatAID.Tests
             OnStarted("adgerabcbdgerpicold.pngdgerabcc", form =>
             {
                 Ui.RightClick(form.Button2);
+                Ui.Answer("编辑回复", d => ((Form3)d).ButtonC.PerformClick());
+                form.编辑ToolStripMenuItem.PerformClick();
+                Ui.RightClick(form.Button3);
+                Ui.Answer("编辑回复", d => ((Form3)d).ButtonS.PerformClick());
+                form.编辑ToolStripMenuItem.PerformClick();
+                Assert.Equal("adgerabcbdgerpicold.pngdgerabcc", Module1.msgbuf1[0]);
+                Ui.RightClick(form.Button2);
                 Ui.Answer("编辑回复", d =>
                 {
                     var f3 = (Form3)d;
@@ -81,6 +88,12 @@ namespace ChatAID.Tests
                 Ui.RightClick(form.Button2);
                 form.删除ToolStripMenuItem.PerformClick();
                 Assert.Equal(new[] { "a", "c", "" }, Texts(form));
+            });
+            OnStarted("badgerabcadgerabcadgerabc", form =>
+            {
+                Ui.RightClick(form.Button2);
+                form.删除ToolStripMenuItem.PerformClick();
+                Assert.Equal(new[] { "ba", "a", "" }, Texts(form));
             });
         }
 

@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,6 +19,9 @@ namespace ChatAID.Tests
                 {
                     var panel = (FlowLayoutPanel)form.TabControl1.TabPages[i].Controls["FlowLayoutPanel" + (i + 1)];
                     Assert.Equal(Enumerable.Range(1, 60).Select(n => prefixes[i] + n), panel.Controls.Cast<Control>().Select(c => c.Name));
+                    // Each button runs its click and mouse-down handler once.
+                    Assert.All(panel.Controls.Cast<Control>(), c => Assert.Equal(new[] { 1, 1 }, new[] { "ClickEvent", "MouseDownEvent" }.Select(key =>
+                        ((EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c))[typeof(Control).GetField(key, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)].GetInvocationList().Length)));
                 }
                 Assert.Equal(new[] { "你好", "在吗？", "" }, new[] { form.Button1.Text, form.Button2.Text, form.Button3.Text });
                 Assert.Equal("第三组", form.Buttob1.Text);
