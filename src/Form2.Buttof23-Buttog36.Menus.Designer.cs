@@ -12,20 +12,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof23;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof23 = value;
                 button = _Buttof23;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -36,20 +36,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof24;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof24 = value;
                 button = _Buttof24;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -60,20 +60,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof25;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof25 = value;
                 button = _Buttof25;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -84,20 +84,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof26;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof26 = value;
                 button = _Buttof26;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -108,20 +108,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof27;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof27 = value;
                 button = _Buttof27;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -132,20 +132,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof28;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof28 = value;
                 button = _Buttof28;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -156,20 +156,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof29;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof29 = value;
                 button = _Buttof29;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -180,20 +180,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof30;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof30 = value;
                 button = _Buttof30;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -204,20 +204,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof31;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof31 = value;
                 button = _Buttof31;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -228,20 +228,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof32;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof32 = value;
                 button = _Buttof32;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -252,20 +252,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof33;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof33 = value;
                 button = _Buttof33;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -276,20 +276,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof34;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof34 = value;
                 button = _Buttof34;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -300,20 +300,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof35;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof35 = value;
                 button = _Buttof35;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -324,20 +324,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof36;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof36 = value;
                 button = _Buttof36;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -348,20 +348,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof37;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof37 = value;
                 button = _Buttof37;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -372,20 +372,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof38;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof38 = value;
                 button = _Buttof38;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -396,20 +396,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof39;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof39 = value;
                 button = _Buttof39;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -420,20 +420,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof40;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof40 = value;
                 button = _Buttof40;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -444,20 +444,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof41;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof41 = value;
                 button = _Buttof41;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -468,20 +468,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof42;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof42 = value;
                 button = _Buttof42;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -492,20 +492,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof43;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof43 = value;
                 button = _Buttof43;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -516,20 +516,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof44;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof44 = value;
                 button = _Buttof44;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -540,20 +540,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof45;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof45 = value;
                 button = _Buttof45;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -564,20 +564,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof46;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof46 = value;
                 button = _Buttof46;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -588,20 +588,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof47;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof47 = value;
                 button = _Buttof47;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -612,20 +612,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof48;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof48 = value;
                 button = _Buttof48;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -636,20 +636,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof49;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof49 = value;
                 button = _Buttof49;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -660,20 +660,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof50;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof50 = value;
                 button = _Buttof50;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -684,20 +684,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof51;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof51 = value;
                 button = _Buttof51;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -708,20 +708,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof52;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof52 = value;
                 button = _Buttof52;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -732,20 +732,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof53;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof53 = value;
                 button = _Buttof53;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -756,20 +756,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof54;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof54 = value;
                 button = _Buttof54;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -780,20 +780,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof55;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof55 = value;
                 button = _Buttof55;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -804,20 +804,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof56;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof56 = value;
                 button = _Buttof56;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -828,20 +828,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof57;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof57 = value;
                 button = _Buttof57;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -852,20 +852,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof58;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof58 = value;
                 button = _Buttof58;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -876,20 +876,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof59;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof59 = value;
                 button = _Buttof59;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -900,20 +900,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttof60;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttof60 = value;
                 button = _Buttof60;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -931,20 +931,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog1;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog1 = value;
                 button = _Buttog1;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -955,20 +955,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog2;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog2 = value;
                 button = _Buttog2;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -979,20 +979,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog3;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog3 = value;
                 button = _Buttog3;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1003,20 +1003,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog4;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog4 = value;
                 button = _Buttog4;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1027,20 +1027,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog5;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog5 = value;
                 button = _Buttog5;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1051,20 +1051,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog6;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog6 = value;
                 button = _Buttog6;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1075,20 +1075,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog7;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog7 = value;
                 button = _Buttog7;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1099,20 +1099,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog8;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog8 = value;
                 button = _Buttog8;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1123,20 +1123,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog9;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog9 = value;
                 button = _Buttog9;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1147,20 +1147,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog10;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog10 = value;
                 button = _Buttog10;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1171,20 +1171,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog11;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog11 = value;
                 button = _Buttog11;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1195,20 +1195,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog12;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog12 = value;
                 button = _Buttog12;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1219,20 +1219,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog13;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog13 = value;
                 button = _Buttog13;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1243,20 +1243,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog14;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog14 = value;
                 button = _Buttog14;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1267,20 +1267,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog15;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog15 = value;
                 button = _Buttog15;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1291,20 +1291,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog16;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog16 = value;
                 button = _Buttog16;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1315,20 +1315,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog17;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog17 = value;
                 button = _Buttog17;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1339,20 +1339,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog18;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog18 = value;
                 button = _Buttog18;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1363,20 +1363,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog19;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog19 = value;
                 button = _Buttog19;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1387,20 +1387,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog20;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog20 = value;
                 button = _Buttog20;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1411,20 +1411,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog21;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog21 = value;
                 button = _Buttog21;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1435,20 +1435,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog22;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog22 = value;
                 button = _Buttog22;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1459,20 +1459,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog23;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog23 = value;
                 button = _Buttog23;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1483,20 +1483,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog24;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog24 = value;
                 button = _Buttog24;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1507,20 +1507,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog25;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog25 = value;
                 button = _Buttog25;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1531,20 +1531,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog26;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog26 = value;
                 button = _Buttog26;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1555,20 +1555,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog27;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog27 = value;
                 button = _Buttog27;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1579,20 +1579,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog28;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog28 = value;
                 button = _Buttog28;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1603,20 +1603,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog29;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog29 = value;
                 button = _Buttog29;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1627,20 +1627,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog30;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog30 = value;
                 button = _Buttog30;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1651,20 +1651,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog31;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog31 = value;
                 button = _Buttog31;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1675,20 +1675,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog32;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog32 = value;
                 button = _Buttog32;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1699,20 +1699,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog33;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog33 = value;
                 button = _Buttog33;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1723,20 +1723,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog34;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog34 = value;
                 button = _Buttog34;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1747,20 +1747,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog35;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog35 = value;
                 button = _Buttog35;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1771,20 +1771,20 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                MouseEventHandler value3 = Button1_MouseDown;
+                EventHandler clickHandler = Button1_Click;
+                MouseEventHandler mouseDownHandler = Button1_MouseDown;
                 Button button = _Buttog36;
                 if (button != null)
                 {
-                    button.Click -= value2;
-                    button.MouseDown -= value3;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
                 _Buttog36 = value;
                 button = _Buttog36;
                 if (button != null)
                 {
-                    button.Click += value2;
-                    button.MouseDown += value3;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1795,17 +1795,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = TestToolStripMenuItem_Click;
+                EventHandler clickHandler = TestToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _TestToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _TestToolStripMenuItem = value;
                 toolStripMenuItem = _TestToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1816,17 +1816,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 关闭捕捉ToolStripMenuItem_Click;
+                EventHandler clickHandler = 关闭捕捉ToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _关闭捕捉ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _关闭捕捉ToolStripMenuItem = value;
                 toolStripMenuItem = _关闭捕捉ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1837,17 +1837,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 打开捕捉ToolStripMenuItem_Click;
+                EventHandler clickHandler = 打开捕捉ToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _打开捕捉ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _打开捕捉ToolStripMenuItem = value;
                 toolStripMenuItem = _打开捕捉ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1858,17 +1858,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 复制ToolStripMenuItem_Click;
+                EventHandler clickHandler = 复制ToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _复制ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _复制ToolStripMenuItem = value;
                 toolStripMenuItem = _复制ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1879,17 +1879,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 设置ToolStripMenuItem_Click;
+                EventHandler clickHandler = 设置ToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _设置ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _设置ToolStripMenuItem = value;
                 toolStripMenuItem = _设置ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1900,17 +1900,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 注册ToolStripMenuItem_Click;
+                EventHandler clickHandler = 注册ToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _注册ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _注册ToolStripMenuItem = value;
                 toolStripMenuItem = _注册ToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1921,17 +1921,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 帮助ToolStripMenuItem1_Click;
+                EventHandler clickHandler = 帮助ToolStripMenuItem1_Click;
                 ToolStripMenuItem toolStripMenuItem = _帮助ToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _帮助ToolStripMenuItem1 = value;
                 toolStripMenuItem = _帮助ToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1942,17 +1942,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 官方网址wwwtorsariacomToolStripMenuItem_Click;
+                EventHandler clickHandler = 官方网址wwwtorsariacomToolStripMenuItem_Click;
                 ToolStripMenuItem toolStripMenuItem = _官方网址wwwtorsariacomToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _官方网址wwwtorsariacomToolStripMenuItem = value;
                 toolStripMenuItem = _官方网址wwwtorsariacomToolStripMenuItem;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -1963,17 +1963,17 @@ namespace ChatAID
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 官方网址wwwtorsariacomToolStripMenuItem1_Click;
+                EventHandler clickHandler = 官方网址wwwtorsariacomToolStripMenuItem1_Click;
                 ToolStripMenuItem toolStripMenuItem = _官方网址wwwtorsariacomToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= value2;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
                 _官方网址wwwtorsariacomToolStripMenuItem1 = value;
                 toolStripMenuItem = _官方网址wwwtorsariacomToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += value2;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
