@@ -555,19 +555,19 @@ namespace ChatAID
                 // target and method. Swapping the control therefore moves the handler rather than
                 // stacking a second copy.
                 var handler = new global::System.EventHandler(RadioCEnter_CheckedChanged);
-                var radioButtonVar = _RadioCEnter;
-                if (radioButtonVar is object)
+                var radioButton = _RadioCEnter;
+                if (radioButton is object)
                 {
-                    radioButtonVar.CheckedChanged -= handler;
+                    radioButton.CheckedChanged -= handler;
                 }
 
                 // The handler is removed from the old instance before the field changes, then
                 // added to the new one. Assigning null only detaches.
                 _RadioCEnter = value;
-                radioButtonVar = _RadioCEnter;
-                if (radioButtonVar is object)
+                radioButton = _RadioCEnter;
+                if (radioButton is object)
                 {
-                    radioButtonVar.CheckedChanged += handler;
+                    radioButton.CheckedChanged += handler;
                 }
             }
         }
@@ -907,17 +907,17 @@ namespace ChatAID
                 // This follows the same detach-then-attach pattern as RadioCEnter, so reassigning
                 // the control never leaves a handler on the old button.
                 var handler = new global::System.EventHandler(RadioLeft_CheckedChanged);
-                var radioButtonVar = _RadioLeft;
-                if (radioButtonVar is object)
+                var radioButton = _RadioLeft;
+                if (radioButton is object)
                 {
-                    radioButtonVar.CheckedChanged -= handler;
+                    radioButton.CheckedChanged -= handler;
                 }
 
                 _RadioLeft = value;
-                radioButtonVar = _RadioLeft;
-                if (radioButtonVar is object)
+                radioButton = _RadioLeft;
+                if (radioButton is object)
                 {
-                    radioButtonVar.CheckedChanged += handler;
+                    radioButton.CheckedChanged += handler;
                 }
             }
         }
@@ -950,17 +950,17 @@ namespace ChatAID
                 // replacement control gets the same first-event guard only while firstflag is
                 // still false.
                 var handler = new global::System.EventHandler(Checklaunch_CheckedChanged);
-                var checkBoxVar = _Checklaunch;
-                if (checkBoxVar is object)
+                var checkBox = _Checklaunch;
+                if (checkBox is object)
                 {
-                    checkBoxVar.CheckedChanged -= handler;
+                    checkBox.CheckedChanged -= handler;
                 }
 
                 _Checklaunch = value;
-                checkBoxVar = _Checklaunch;
-                if (checkBoxVar is object)
+                checkBox = _Checklaunch;
+                if (checkBox is object)
                 {
-                    checkBoxVar.CheckedChanged += handler;
+                    checkBox.CheckedChanged += handler;
                 }
             }
         }
@@ -991,17 +991,17 @@ namespace ChatAID
             {
                 // The website button's Click is rebound the same way when the control is replaced.
                 var handler = new global::System.EventHandler(Buttonwww_Click);
-                var buttonVar = _Buttonwww;
-                if (buttonVar is object)
+                var button = _Buttonwww;
+                if (button is object)
                 {
-                    buttonVar.Click -= handler;
+                    button.Click -= handler;
                 }
 
                 _Buttonwww = value;
-                buttonVar = _Buttonwww;
-                if (buttonVar is object)
+                button = _Buttonwww;
+                if (button is object)
                 {
-                    buttonVar.Click += handler;
+                    button.Click += handler;
                 }
             }
         }
@@ -1097,8 +1097,8 @@ namespace ChatAID
             // Suppose the INI holds Start=1. Load then sets Checked from false to true while
             // firstflag is still false, so the else branch only raises the flag. If the saved
             // value is anything else, Load assigns false to a box that is already false, so no
-            // event fires and line 1002 raises the flag instead.
-            if (firstflag == true)
+            // event fires and the end of About_Load raises the flag instead.
+            if (firstflag)
             {
                 if (Checklaunch.Checked)
                 {
@@ -1117,13 +1117,13 @@ namespace ChatAID
                 {
                     // OpenSubKey returns null when the Run key does not exist, which the null
                     // check below covers.
-                    var add = global::Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-                    if (add is object)
+                    var run = global::Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                    if (run is object)
                     {
                         // Passing false means no exception is thrown when the value was never
                         // written, so unticking is allowed without a prior tick.
-                        add.DeleteValue("ChatAID.exe", false);
-                        add.Close();
+                        run.DeleteValue("ChatAID.exe", false);
+                        run.Close();
                     }
 
                     global::ChatAID.Module1.WriteStrINI("sec1", "Start", "0", global::ChatAID.Module1.inifile);

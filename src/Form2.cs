@@ -73,7 +73,7 @@ namespace ChatAID
 
 		/// <summary>
 		/// The first panel goes with the series Button1 through Button60. Each later panel has its
-		/// own prefix: Buttoa, Buttoc, Buttob, Buttod, Buttoe, Buttof, Buttog, Buttoh and Buttoi.
+		/// own prefix: Buttoa, Buttob, Buttoc, Buttod, Buttoe, Buttof, Buttog, Buttoh and Buttoi.
 		/// Every series runs from 1 to 60 with no gaps. Code that walks a page by building names
 		/// from a prefix and a number depends on that range. If a button is added or removed, the
 		/// counts must stay equal across the series.
@@ -1702,7 +1702,7 @@ namespace ChatAID
 		/// Set while the capture loop is active, and checked so a second start does not run a
 		/// parallel loop.
 		/// </summary>
-		private bool isRuning;
+		private bool isRunning;
 
 		private bool flagW;
 
@@ -1713,8 +1713,7 @@ namespace ChatAID
 		private IntPtr hwndW;
 
 		/// <summary>
-		/// The handle seen on the previous pass of the capture loop. Comparing against it lets the
-		/// loop skip re-reading titles and class names when the cursor stays over the same window.
+		/// Cleared when the form is made; nothing else reads or writes it.
 		/// </summary>
 		private IntPtr lastHwnd;
 
@@ -1725,7 +1724,7 @@ namespace ChatAID
 		private AutoResetEvent resetEvent;
 
 		/// <summary>
-		/// The last title read from the target window. It feeds the status text.
+		/// Set to "" when the form is made; nothing reads it.
 		/// </summary>
 		private string title;
 
@@ -1738,8 +1737,8 @@ namespace ChatAID
 		private bool minimizeform;
 
 		/// <summary>
-		/// These two flags are public so the settings form can write them. They choose the
-		/// alignment used for button text, and at most one of them should be true.
+		/// These two flags are public so the settings form can write them. RadioCEnter sends a
+		/// phrase with Ctrl+Enter instead of Enter; RadioLeft docks the panel on the left.
 		/// </summary>
 		public bool RadioCEnter;
 
@@ -1912,10 +1911,10 @@ namespace ChatAID
 			{
 				for (int i = 0; i < 10; i++)
 				{
-					string[] array = Regex.Split(Module1.msgbuf1[i], "dgerabc", RegexOptions.IgnoreCase);
+					string[] entries = Regex.Split(Module1.msgbuf1[i], "dgerabc", RegexOptions.IgnoreCase);
 					for (int j = 1; j <= 60; j++)
 					{
-						TabControl1.TabPages[i].Controls.Find(ButtonPrefixes[i] + Conversions.ToString(j), searchAllChildren: true)[0].Text = ((j <= array.Length) ? Regex.Split(array[j - 1], "dgerpic", RegexOptions.IgnoreCase)[0] : "");
+						TabControl1.TabPages[i].Controls.Find(ButtonPrefixes[i] + Conversions.ToString(j), searchAllChildren: true)[0].Text = ((j <= entries.Length) ? Regex.Split(entries[j - 1], "dgerpic", RegexOptions.IgnoreCase)[0] : "");
 					}
 				}
 			}
@@ -1970,13 +1969,13 @@ namespace ChatAID
 			if (WindowState == FormWindowState.Minimized)
 			{
 				minimizeform = true;
-				isRuning = true;
+				isRunning = true;
 				changeState();
 			}
 			else if (minimizeform)
 			{
 				minimizeform = false;
-				isRuning = false;
+				isRunning = false;
 				changeState();
 			}
 		}
@@ -2014,25 +2013,25 @@ namespace ChatAID
 			{
 				return;
 			}
-			int num = Array.IndexOf(ButtonPrefixes, Strings.Mid(button.Name, 1, 6));
-			string[] array = Regex.Split(Regex.Split(Module1.msgbuf1[num], "dgerabc", RegexOptions.IgnoreCase)[checked((int)Math.Round(Conversion.Val(Strings.Mid(button.Name, 7)) - 1.0))], "dgerpic", RegexOptions.IgnoreCase);
-			Clipboard.SetText(array[0]);
+			int tab = Array.IndexOf(ButtonPrefixes, Strings.Mid(button.Name, 1, 6));
+			string[] fields = Regex.Split(Regex.Split(Module1.msgbuf1[tab], "dgerabc", RegexOptions.IgnoreCase)[checked((int)Math.Round(Conversion.Val(Strings.Mid(button.Name, 7)) - 1.0))], "dgerpic", RegexOptions.IgnoreCase);
+			Clipboard.SetText(fields[0]);
 			Module1.RECT lpRect = default(Module1.RECT);
 			GetWindowRect(hwndW, ref lpRect);
 			checked
 			{
-				int num2 = (lpRect.Left + lpRect.Right) / 2;
-				int num3 = lpRect.Bottom - 80;
-				SetCursorPos(num2, num3);
-				mouse_event(Module1.MouseEventFlag.LeftDown, num2, num3, 0u, UIntPtr.Zero);
+				int x = (lpRect.Left + lpRect.Right) / 2;
+				int y = lpRect.Bottom - 80;
+				SetCursorPos(x, y);
+				mouse_event(Module1.MouseEventFlag.LeftDown, x, y, 0u, UIntPtr.Zero);
 				Thread.Sleep(20);
-				mouse_event(Module1.MouseEventFlag.LeftUp, num2, num3, 0u, UIntPtr.Zero);
+				mouse_event(Module1.MouseEventFlag.LeftUp, x, y, 0u, UIntPtr.Zero);
 				Thread.Sleep(20);
 			}
 			SendKeys.SendWait("^v");
-			if (array.Length == 2 && System.IO.File.Exists(array[1]))
+			if (fields.Length == 2 && System.IO.File.Exists(fields[1]))
 			{
-				Clipboard.SetImage(Image.FromFile(array[1]));
+				Clipboard.SetImage(Image.FromFile(fields[1]));
 				SendKeys.SendWait("^v");
 			}
 			if (send)

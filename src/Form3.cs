@@ -150,15 +150,15 @@ namespace ChatAID
 		[AccessedThroughProperty("ButtonS")]
 		private Button _ButtonS;
 		internal virtual Button ButtonS {get {return _ButtonS;} [MethodImpl(MethodImplOptions.Synchronized)] set {
-				EventHandler value1 = new EventHandler(ButtonS_Click);
+				EventHandler clickHandler = new EventHandler(ButtonS_Click);
 				if (_ButtonS != null)
 				{
-					_ButtonS.Click -= value1;
+					_ButtonS.Click -= clickHandler;
 				}
 				_ButtonS = value;
 				if (_ButtonS != null)
 				{
-					_ButtonS.Click += value1;
+					_ButtonS.Click += clickHandler;
 				}
 			}
 		}
@@ -191,9 +191,9 @@ namespace ChatAID
 			}
 			if (Operators.CompareString(Text, "编辑回复", false) == 0)
 			{
-				string[] array = Regex.Split(Module1.msgbuf1[Module1.TabPagesIndex], "dgerabc", RegexOptions.IgnoreCase);
-				array[Module1.buttonIndex] = entry;
-				Module1.msgbuf1[Module1.TabPagesIndex] = string.Join("dgerabc", array);
+				string[] entries = Regex.Split(Module1.msgbuf1[Module1.TabPagesIndex], "dgerabc", RegexOptions.IgnoreCase);
+				entries[Module1.buttonIndex] = entry;
+				Module1.msgbuf1[Module1.TabPagesIndex] = string.Join("dgerabc", entries);
 				Module1.ctrlbuf.Text = TextBox1.Text;
 			}
 			else

@@ -92,15 +92,15 @@ namespace ChatAID
 		[AccessedThroughProperty("ButtonS")]
 		private Button _ButtonS;
 		internal virtual Button ButtonS {get {return _ButtonS;} [MethodImpl(MethodImplOptions.Synchronized)] set {
-				EventHandler value1 = new EventHandler(ButtonS_Click);
+				EventHandler clickHandler = new EventHandler(ButtonS_Click);
 				if (_ButtonS != null)
 				{
-					_ButtonS.Click -= value1;
+					_ButtonS.Click -= clickHandler;
 				}
 				_ButtonS = value;
 				if (_ButtonS != null)
 				{
-					_ButtonS.Click += value1;
+					_ButtonS.Click += clickHandler;
 				}
 			}
 		}
@@ -125,15 +125,15 @@ namespace ChatAID
 		/// </summary>
 		private void ButtonS_Click(System.Object sender, EventArgs e)
 		{
-			string text = "";
+			string entries = "";
 			foreach (string line in TextBox1.Lines)
 			{
 				if (Operators.CompareString(line.Trim(), "", false) != 0)
 				{
-					text += line + "dgerabc";
+					entries += line + "dgerabc";
 				}
 			}
-			Module1.msgbuf1[Module1.TabPagesIndex] = text;
+			Module1.msgbuf1[Module1.TabPagesIndex] = entries;
 			DialogResult = DialogResult.OK;
 			Close();
 		}
