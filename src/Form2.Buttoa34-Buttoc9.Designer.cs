@@ -16,19 +16,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa34;
-                if (_x != null)
+                var button = _Buttoa34;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa34 = value;
-                _x = _Buttoa34;
-                if (_x != null)
+                button = _Buttoa34;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -45,19 +45,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa35;
-                if (_x != null)
+                var button = _Buttoa35;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa35 = value;
-                _x = _Buttoa35;
-                if (_x != null)
+                button = _Buttoa35;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -74,19 +74,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa36;
-                if (_x != null)
+                var button = _Buttoa36;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa36 = value;
-                _x = _Buttoa36;
-                if (_x != null)
+                button = _Buttoa36;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -103,19 +103,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa37;
-                if (_x != null)
+                var button = _Buttoa37;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa37 = value;
-                _x = _Buttoa37;
-                if (_x != null)
+                button = _Buttoa37;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -132,19 +132,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa38;
-                if (_x != null)
+                var button = _Buttoa38;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa38 = value;
-                _x = _Buttoa38;
-                if (_x != null)
+                button = _Buttoa38;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -161,19 +161,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa39;
-                if (_x != null)
+                var button = _Buttoa39;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa39 = value;
-                _x = _Buttoa39;
-                if (_x != null)
+                button = _Buttoa39;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -190,19 +190,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa40;
-                if (_x != null)
+                var button = _Buttoa40;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa40 = value;
-                _x = _Buttoa40;
-                if (_x != null)
+                button = _Buttoa40;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -219,19 +219,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa41;
-                if (_x != null)
+                var button = _Buttoa41;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa41 = value;
-                _x = _Buttoa41;
-                if (_x != null)
+                button = _Buttoa41;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -248,19 +248,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa42;
-                if (_x != null)
+                var button = _Buttoa42;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa42 = value;
-                _x = _Buttoa42;
-                if (_x != null)
+                button = _Buttoa42;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -277,19 +277,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa43;
-                if (_x != null)
+                var button = _Buttoa43;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa43 = value;
-                _x = _Buttoa43;
-                if (_x != null)
+                button = _Buttoa43;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -306,19 +306,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa44;
-                if (_x != null)
+                var button = _Buttoa44;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa44 = value;
-                _x = _Buttoa44;
-                if (_x != null)
+                button = _Buttoa44;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -335,19 +335,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa45;
-                if (_x != null)
+                var button = _Buttoa45;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa45 = value;
-                _x = _Buttoa45;
-                if (_x != null)
+                button = _Buttoa45;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -364,19 +364,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa46;
-                if (_x != null)
+                var button = _Buttoa46;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa46 = value;
-                _x = _Buttoa46;
-                if (_x != null)
+                button = _Buttoa46;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -393,19 +393,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa47;
-                if (_x != null)
+                var button = _Buttoa47;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa47 = value;
-                _x = _Buttoa47;
-                if (_x != null)
+                button = _Buttoa47;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -422,19 +422,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa48;
-                if (_x != null)
+                var button = _Buttoa48;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa48 = value;
-                _x = _Buttoa48;
-                if (_x != null)
+                button = _Buttoa48;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -451,19 +451,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa49;
-                if (_x != null)
+                var button = _Buttoa49;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa49 = value;
-                _x = _Buttoa49;
-                if (_x != null)
+                button = _Buttoa49;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -480,19 +480,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa50;
-                if (_x != null)
+                var button = _Buttoa50;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa50 = value;
-                _x = _Buttoa50;
-                if (_x != null)
+                button = _Buttoa50;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -509,19 +509,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa51;
-                if (_x != null)
+                var button = _Buttoa51;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa51 = value;
-                _x = _Buttoa51;
-                if (_x != null)
+                button = _Buttoa51;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -538,19 +538,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa52;
-                if (_x != null)
+                var button = _Buttoa52;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa52 = value;
-                _x = _Buttoa52;
-                if (_x != null)
+                button = _Buttoa52;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -567,19 +567,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa53;
-                if (_x != null)
+                var button = _Buttoa53;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa53 = value;
-                _x = _Buttoa53;
-                if (_x != null)
+                button = _Buttoa53;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -596,19 +596,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa54;
-                if (_x != null)
+                var button = _Buttoa54;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa54 = value;
-                _x = _Buttoa54;
-                if (_x != null)
+                button = _Buttoa54;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -625,19 +625,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa55;
-                if (_x != null)
+                var button = _Buttoa55;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa55 = value;
-                _x = _Buttoa55;
-                if (_x != null)
+                button = _Buttoa55;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -654,19 +654,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa56;
-                if (_x != null)
+                var button = _Buttoa56;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa56 = value;
-                _x = _Buttoa56;
-                if (_x != null)
+                button = _Buttoa56;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -683,19 +683,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa57;
-                if (_x != null)
+                var button = _Buttoa57;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa57 = value;
-                _x = _Buttoa57;
-                if (_x != null)
+                button = _Buttoa57;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -712,19 +712,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa58;
-                if (_x != null)
+                var button = _Buttoa58;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa58 = value;
-                _x = _Buttoa58;
-                if (_x != null)
+                button = _Buttoa58;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -741,19 +741,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa59;
-                if (_x != null)
+                var button = _Buttoa59;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa59 = value;
-                _x = _Buttoa59;
-                if (_x != null)
+                button = _Buttoa59;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -770,19 +770,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoa60;
-                if (_x != null)
+                var button = _Buttoa60;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoa60 = value;
-                _x = _Buttoa60;
-                if (_x != null)
+                button = _Buttoa60;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -813,19 +813,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc1;
-                if (_x != null)
+                var button = _Buttoc1;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc1 = value;
-                _x = _Buttoc1;
-                if (_x != null)
+                button = _Buttoc1;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -842,19 +842,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc2;
-                if (_x != null)
+                var button = _Buttoc2;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc2 = value;
-                _x = _Buttoc2;
-                if (_x != null)
+                button = _Buttoc2;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -871,19 +871,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc3;
-                if (_x != null)
+                var button = _Buttoc3;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc3 = value;
-                _x = _Buttoc3;
-                if (_x != null)
+                button = _Buttoc3;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -900,19 +900,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc4;
-                if (_x != null)
+                var button = _Buttoc4;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc4 = value;
-                _x = _Buttoc4;
-                if (_x != null)
+                button = _Buttoc4;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -929,19 +929,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc5;
-                if (_x != null)
+                var button = _Buttoc5;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc5 = value;
-                _x = _Buttoc5;
-                if (_x != null)
+                button = _Buttoc5;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -958,19 +958,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc6;
-                if (_x != null)
+                var button = _Buttoc6;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc6 = value;
-                _x = _Buttoc6;
-                if (_x != null)
+                button = _Buttoc6;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -987,19 +987,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc7;
-                if (_x != null)
+                var button = _Buttoc7;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc7 = value;
-                _x = _Buttoc7;
-                if (_x != null)
+                button = _Buttoc7;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1016,19 +1016,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc8;
-                if (_x != null)
+                var button = _Buttoc8;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc8 = value;
-                _x = _Buttoc8;
-                if (_x != null)
+                button = _Buttoc8;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -1045,19 +1045,19 @@ namespace ChatAID
             {
                 global::System.EventHandler clickHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(Button1_MouseDown);
-                var _x = _Buttoc9;
-                if (_x != null)
+                var button = _Buttoc9;
+                if (button != null)
                 {
-                    _x.Click -= clickHandler;
-                    _x.MouseDown -= mouseDownHandler;
+                    button.Click -= clickHandler;
+                    button.MouseDown -= mouseDownHandler;
                 }
 
                 _Buttoc9 = value;
-                _x = _Buttoc9;
-                if (_x != null)
+                button = _Buttoc9;
+                if (button != null)
                 {
-                    _x.Click += clickHandler;
-                    _x.MouseDown += mouseDownHandler;
+                    button.Click += clickHandler;
+                    button.MouseDown += mouseDownHandler;
                 }
             }
         }
