@@ -12,16 +12,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttob59;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttob59;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttob59 = value;
-				withBlock = _Buttob59;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttob59;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -31,16 +31,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttob60;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttob60;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttob60 = value;
-				withBlock = _Buttob60;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttob60;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -55,16 +55,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod1;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod1;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod1 = value;
-				withBlock = _Buttod1;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod1;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -74,16 +74,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod2;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod2;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod2 = value;
-				withBlock = _Buttod2;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod2;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -93,16 +93,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod3;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod3;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod3 = value;
-				withBlock = _Buttod3;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod3;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -112,16 +112,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod4;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod4;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod4 = value;
-				withBlock = _Buttod4;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod4;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -131,16 +131,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod5;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod5;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod5 = value;
-				withBlock = _Buttod5;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod5;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -150,16 +150,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod6;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod6;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod6 = value;
-				withBlock = _Buttod6;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod6;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -169,16 +169,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod7;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod7;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod7 = value;
-				withBlock = _Buttod7;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod7;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -188,16 +188,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod8;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod8;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod8 = value;
-				withBlock = _Buttod8;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod8;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -207,16 +207,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod9;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod9;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod9 = value;
-				withBlock = _Buttod9;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod9;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -226,16 +226,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod10;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod10;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod10 = value;
-				withBlock = _Buttod10;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod10;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -245,16 +245,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod11;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod11;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod11 = value;
-				withBlock = _Buttod11;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod11;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -264,16 +264,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod12;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod12;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod12 = value;
-				withBlock = _Buttod12;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod12;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -283,16 +283,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod13;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod13;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod13 = value;
-				withBlock = _Buttod13;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod13;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -302,16 +302,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod14;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod14;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod14 = value;
-				withBlock = _Buttod14;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod14;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -321,16 +321,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod15;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod15;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod15 = value;
-				withBlock = _Buttod15;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod15;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -340,16 +340,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod16;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod16;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod16 = value;
-				withBlock = _Buttod16;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod16;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -359,16 +359,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod17;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod17;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod17 = value;
-				withBlock = _Buttod17;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod17;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -378,16 +378,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod18;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod18;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod18 = value;
-				withBlock = _Buttod18;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod18;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -397,16 +397,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod19;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod19;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod19 = value;
-				withBlock = _Buttod19;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod19;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -416,16 +416,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod20;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod20;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod20 = value;
-				withBlock = _Buttod20;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod20;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -435,16 +435,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod21;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod21;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod21 = value;
-				withBlock = _Buttod21;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod21;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -454,16 +454,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod22;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod22;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod22 = value;
-				withBlock = _Buttod22;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod22;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -473,16 +473,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod23;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod23;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod23 = value;
-				withBlock = _Buttod23;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod23;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -492,16 +492,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod24;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod24;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod24 = value;
-				withBlock = _Buttod24;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod24;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -511,16 +511,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod25;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod25;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod25 = value;
-				withBlock = _Buttod25;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod25;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -530,16 +530,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod26;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod26;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod26 = value;
-				withBlock = _Buttod26;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod26;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -549,16 +549,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod27;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod27;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod27 = value;
-				withBlock = _Buttod27;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod27;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -568,16 +568,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod28;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod28;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod28 = value;
-				withBlock = _Buttod28;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod28;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -587,16 +587,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod29;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod29;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod29 = value;
-				withBlock = _Buttod29;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod29;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -606,16 +606,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod30;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod30;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod30 = value;
-				withBlock = _Buttod30;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod30;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -625,16 +625,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod31;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod31;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod31 = value;
-				withBlock = _Buttod31;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod31;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -644,16 +644,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod32;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod32;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod32 = value;
-				withBlock = _Buttod32;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod32;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -663,16 +663,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod33;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod33;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod33 = value;
-				withBlock = _Buttod33;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod33;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
@@ -682,16 +682,16 @@ namespace ChatAID
 			set {
 				EventHandler value1 = this.Button1_Click;
 				MouseEventHandler value2 = this.Button1_MouseDown;
-				var withBlock = _Buttod34;
-				if ((withBlock != null)) {
-					withBlock.Click -= value1;
-					withBlock.MouseDown -= value2;
+				var button = _Buttod34;
+				if ((button != null)) {
+					button.Click -= value1;
+					button.MouseDown -= value2;
 				}
 				_Buttod34 = value;
-				withBlock = _Buttod34;
-				if ((withBlock != null)) {
-					withBlock.Click += value1;
-					withBlock.MouseDown += value2;
+				button = _Buttod34;
+				if ((button != null)) {
+					button.Click += value1;
+					button.MouseDown += value2;
 				}
 			}
 		}
