@@ -10,18 +10,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi25;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi25;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi25 = value;
-                buttoni = _Buttoi25;
-                if (buttoni != null)
+                button = _Buttoi25;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -34,18 +34,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi26;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi26;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi26 = value;
-                buttoni = _Buttoi26;
-                if (buttoni != null)
+                button = _Buttoi26;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -58,18 +58,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi27;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi27;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi27 = value;
-                buttoni = _Buttoi27;
-                if (buttoni != null)
+                button = _Buttoi27;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -82,18 +82,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi28;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi28;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi28 = value;
-                buttoni = _Buttoi28;
-                if (buttoni != null)
+                button = _Buttoi28;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -106,18 +106,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi29;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi29;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi29 = value;
-                buttoni = _Buttoi29;
-                if (buttoni != null)
+                button = _Buttoi29;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -130,18 +130,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi30;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi30;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi30 = value;
-                buttoni = _Buttoi30;
-                if (buttoni != null)
+                button = _Buttoi30;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -154,18 +154,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi31;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi31;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi31 = value;
-                buttoni = _Buttoi31;
-                if (buttoni != null)
+                button = _Buttoi31;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -178,18 +178,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi32;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi32;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi32 = value;
-                buttoni = _Buttoi32;
-                if (buttoni != null)
+                button = _Buttoi32;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -202,18 +202,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi33;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi33;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi33 = value;
-                buttoni = _Buttoi33;
-                if (buttoni != null)
+                button = _Buttoi33;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -226,18 +226,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi34;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi34;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi34 = value;
-                buttoni = _Buttoi34;
-                if (buttoni != null)
+                button = _Buttoi34;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -250,18 +250,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi35;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi35;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi35 = value;
-                buttoni = _Buttoi35;
-                if (buttoni != null)
+                button = _Buttoi35;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -274,18 +274,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi36;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi36;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi36 = value;
-                buttoni = _Buttoi36;
-                if (buttoni != null)
+                button = _Buttoi36;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -298,18 +298,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi37;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi37;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi37 = value;
-                buttoni = _Buttoi37;
-                if (buttoni != null)
+                button = _Buttoi37;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -322,18 +322,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi38;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi38;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi38 = value;
-                buttoni = _Buttoi38;
-                if (buttoni != null)
+                button = _Buttoi38;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -346,18 +346,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi39;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi39;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi39 = value;
-                buttoni = _Buttoi39;
-                if (buttoni != null)
+                button = _Buttoi39;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -370,18 +370,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi40;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi40;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi40 = value;
-                buttoni = _Buttoi40;
-                if (buttoni != null)
+                button = _Buttoi40;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -394,18 +394,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi41;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi41;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi41 = value;
-                buttoni = _Buttoi41;
-                if (buttoni != null)
+                button = _Buttoi41;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -418,18 +418,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi42;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi42;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi42 = value;
-                buttoni = _Buttoi42;
-                if (buttoni != null)
+                button = _Buttoi42;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -442,18 +442,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi43;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi43;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi43 = value;
-                buttoni = _Buttoi43;
-                if (buttoni != null)
+                button = _Buttoi43;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -466,18 +466,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi44;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi44;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi44 = value;
-                buttoni = _Buttoi44;
-                if (buttoni != null)
+                button = _Buttoi44;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -490,18 +490,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi45;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi45;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi45 = value;
-                buttoni = _Buttoi45;
-                if (buttoni != null)
+                button = _Buttoi45;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -514,18 +514,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi46;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi46;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi46 = value;
-                buttoni = _Buttoi46;
-                if (buttoni != null)
+                button = _Buttoi46;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -538,18 +538,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi47;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi47;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi47 = value;
-                buttoni = _Buttoi47;
-                if (buttoni != null)
+                button = _Buttoi47;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -562,18 +562,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi48;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi48;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi48 = value;
-                buttoni = _Buttoi48;
-                if (buttoni != null)
+                button = _Buttoi48;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -586,18 +586,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi49;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi49;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi49 = value;
-                buttoni = _Buttoi49;
-                if (buttoni != null)
+                button = _Buttoi49;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -610,18 +610,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi50;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi50;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi50 = value;
-                buttoni = _Buttoi50;
-                if (buttoni != null)
+                button = _Buttoi50;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -634,18 +634,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi51;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi51;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi51 = value;
-                buttoni = _Buttoi51;
-                if (buttoni != null)
+                button = _Buttoi51;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -658,18 +658,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi52;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi52;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi52 = value;
-                buttoni = _Buttoi52;
-                if (buttoni != null)
+                button = _Buttoi52;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -682,18 +682,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi53;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi53;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi53 = value;
-                buttoni = _Buttoi53;
-                if (buttoni != null)
+                button = _Buttoi53;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -706,18 +706,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi54;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi54;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi54 = value;
-                buttoni = _Buttoi54;
-                if (buttoni != null)
+                button = _Buttoi54;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -730,18 +730,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi55;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi55;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi55 = value;
-                buttoni = _Buttoi55;
-                if (buttoni != null)
+                button = _Buttoi55;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -754,18 +754,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi56;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi56;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi56 = value;
-                buttoni = _Buttoi56;
-                if (buttoni != null)
+                button = _Buttoi56;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -778,18 +778,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi57;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi57;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi57 = value;
-                buttoni = _Buttoi57;
-                if (buttoni != null)
+                button = _Buttoi57;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -802,18 +802,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi58;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi58;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi58 = value;
-                buttoni = _Buttoi58;
-                if (buttoni != null)
+                button = _Buttoi58;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -826,18 +826,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi59;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi59;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi59 = value;
-                buttoni = _Buttoi59;
-                if (buttoni != null)
+                button = _Buttoi59;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
@@ -850,18 +850,18 @@ namespace ChatAID
             {
                 global::System.EventHandler value2 = this.Button1_Click;
                 global::System.Windows.Forms.MouseEventHandler value3 = this.Button1_MouseDown;
-                global::System.Windows.Forms.Button buttoni = _Buttoi60;
-                if (buttoni != null)
+                global::System.Windows.Forms.Button button = _Buttoi60;
+                if (button != null)
                 {
-                    buttoni.Click -= value2;
-                    buttoni.MouseDown -= value3;
+                    button.Click -= value2;
+                    button.MouseDown -= value3;
                 }
                 this._Buttoi60 = value;
-                buttoni = _Buttoi60;
-                if (buttoni != null)
+                button = _Buttoi60;
+                if (button != null)
                 {
-                    buttoni.Click += value2;
-                    buttoni.MouseDown += value3;
+                    button.Click += value2;
+                    button.MouseDown += value3;
                 }
             }
         }
