@@ -124,17 +124,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe47 != null)
 				{
 					_Buttoe47.Click -= eventHandler;
-					_Buttoe47.MouseDown -= eventHandler2;
+					_Buttoe47.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe47 = value;
 				if (_Buttoe47 != null)
 				{
 					_Buttoe47.Click += eventHandler;
-					_Buttoe47.MouseDown += eventHandler2;
+					_Buttoe47.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -150,17 +150,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe48 != null)
 				{
 					_Buttoe48.Click -= eventHandler;
-					_Buttoe48.MouseDown -= eventHandler2;
+					_Buttoe48.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe48 = value;
 				if (_Buttoe48 != null)
 				{
 					_Buttoe48.Click += eventHandler;
-					_Buttoe48.MouseDown += eventHandler2;
+					_Buttoe48.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -176,17 +176,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe49 != null)
 				{
 					_Buttoe49.Click -= eventHandler;
-					_Buttoe49.MouseDown -= eventHandler2;
+					_Buttoe49.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe49 = value;
 				if (_Buttoe49 != null)
 				{
 					_Buttoe49.Click += eventHandler;
-					_Buttoe49.MouseDown += eventHandler2;
+					_Buttoe49.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -202,17 +202,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe50 != null)
 				{
 					_Buttoe50.Click -= eventHandler;
-					_Buttoe50.MouseDown -= eventHandler2;
+					_Buttoe50.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe50 = value;
 				if (_Buttoe50 != null)
 				{
 					_Buttoe50.Click += eventHandler;
-					_Buttoe50.MouseDown += eventHandler2;
+					_Buttoe50.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -228,17 +228,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe51 != null)
 				{
 					_Buttoe51.Click -= eventHandler;
-					_Buttoe51.MouseDown -= eventHandler2;
+					_Buttoe51.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe51 = value;
 				if (_Buttoe51 != null)
 				{
 					_Buttoe51.Click += eventHandler;
-					_Buttoe51.MouseDown += eventHandler2;
+					_Buttoe51.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -254,17 +254,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe52 != null)
 				{
 					_Buttoe52.Click -= eventHandler;
-					_Buttoe52.MouseDown -= eventHandler2;
+					_Buttoe52.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe52 = value;
 				if (_Buttoe52 != null)
 				{
 					_Buttoe52.Click += eventHandler;
-					_Buttoe52.MouseDown += eventHandler2;
+					_Buttoe52.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -280,17 +280,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe53 != null)
 				{
 					_Buttoe53.Click -= eventHandler;
-					_Buttoe53.MouseDown -= eventHandler2;
+					_Buttoe53.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe53 = value;
 				if (_Buttoe53 != null)
 				{
 					_Buttoe53.Click += eventHandler;
-					_Buttoe53.MouseDown += eventHandler2;
+					_Buttoe53.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -306,17 +306,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe54 != null)
 				{
 					_Buttoe54.Click -= eventHandler;
-					_Buttoe54.MouseDown -= eventHandler2;
+					_Buttoe54.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe54 = value;
 				if (_Buttoe54 != null)
 				{
 					_Buttoe54.Click += eventHandler;
-					_Buttoe54.MouseDown += eventHandler2;
+					_Buttoe54.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -332,17 +332,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe55 != null)
 				{
 					_Buttoe55.Click -= eventHandler;
-					_Buttoe55.MouseDown -= eventHandler2;
+					_Buttoe55.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe55 = value;
 				if (_Buttoe55 != null)
 				{
 					_Buttoe55.Click += eventHandler;
-					_Buttoe55.MouseDown += eventHandler2;
+					_Buttoe55.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -358,17 +358,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe56 != null)
 				{
 					_Buttoe56.Click -= eventHandler;
-					_Buttoe56.MouseDown -= eventHandler2;
+					_Buttoe56.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe56 = value;
 				if (_Buttoe56 != null)
 				{
 					_Buttoe56.Click += eventHandler;
-					_Buttoe56.MouseDown += eventHandler2;
+					_Buttoe56.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -384,17 +384,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe57 != null)
 				{
 					_Buttoe57.Click -= eventHandler;
-					_Buttoe57.MouseDown -= eventHandler2;
+					_Buttoe57.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe57 = value;
 				if (_Buttoe57 != null)
 				{
 					_Buttoe57.Click += eventHandler;
-					_Buttoe57.MouseDown += eventHandler2;
+					_Buttoe57.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -410,17 +410,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe58 != null)
 				{
 					_Buttoe58.Click -= eventHandler;
-					_Buttoe58.MouseDown -= eventHandler2;
+					_Buttoe58.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe58 = value;
 				if (_Buttoe58 != null)
 				{
 					_Buttoe58.Click += eventHandler;
-					_Buttoe58.MouseDown += eventHandler2;
+					_Buttoe58.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -436,17 +436,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe59 != null)
 				{
 					_Buttoe59.Click -= eventHandler;
-					_Buttoe59.MouseDown -= eventHandler2;
+					_Buttoe59.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe59 = value;
 				if (_Buttoe59 != null)
 				{
 					_Buttoe59.Click += eventHandler;
-					_Buttoe59.MouseDown += eventHandler2;
+					_Buttoe59.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -462,17 +462,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttoe60 != null)
 				{
 					_Buttoe60.Click -= eventHandler;
-					_Buttoe60.MouseDown -= eventHandler2;
+					_Buttoe60.MouseDown -= mouseEventHandler;
 				}
 				_Buttoe60 = value;
 				if (_Buttoe60 != null)
 				{
 					_Buttoe60.Click += eventHandler;
-					_Buttoe60.MouseDown += eventHandler2;
+					_Buttoe60.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -502,17 +502,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof1 != null)
 				{
 					_Buttof1.Click -= eventHandler;
-					_Buttof1.MouseDown -= eventHandler2;
+					_Buttof1.MouseDown -= mouseEventHandler;
 				}
 				_Buttof1 = value;
 				if (_Buttof1 != null)
 				{
 					_Buttof1.Click += eventHandler;
-					_Buttof1.MouseDown += eventHandler2;
+					_Buttof1.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -528,17 +528,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof2 != null)
 				{
 					_Buttof2.Click -= eventHandler;
-					_Buttof2.MouseDown -= eventHandler2;
+					_Buttof2.MouseDown -= mouseEventHandler;
 				}
 				_Buttof2 = value;
 				if (_Buttof2 != null)
 				{
 					_Buttof2.Click += eventHandler;
-					_Buttof2.MouseDown += eventHandler2;
+					_Buttof2.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -554,17 +554,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof3 != null)
 				{
 					_Buttof3.Click -= eventHandler;
-					_Buttof3.MouseDown -= eventHandler2;
+					_Buttof3.MouseDown -= mouseEventHandler;
 				}
 				_Buttof3 = value;
 				if (_Buttof3 != null)
 				{
 					_Buttof3.Click += eventHandler;
-					_Buttof3.MouseDown += eventHandler2;
+					_Buttof3.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -580,17 +580,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof4 != null)
 				{
 					_Buttof4.Click -= eventHandler;
-					_Buttof4.MouseDown -= eventHandler2;
+					_Buttof4.MouseDown -= mouseEventHandler;
 				}
 				_Buttof4 = value;
 				if (_Buttof4 != null)
 				{
 					_Buttof4.Click += eventHandler;
-					_Buttof4.MouseDown += eventHandler2;
+					_Buttof4.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -606,17 +606,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof5 != null)
 				{
 					_Buttof5.Click -= eventHandler;
-					_Buttof5.MouseDown -= eventHandler2;
+					_Buttof5.MouseDown -= mouseEventHandler;
 				}
 				_Buttof5 = value;
 				if (_Buttof5 != null)
 				{
 					_Buttof5.Click += eventHandler;
-					_Buttof5.MouseDown += eventHandler2;
+					_Buttof5.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -632,17 +632,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof6 != null)
 				{
 					_Buttof6.Click -= eventHandler;
-					_Buttof6.MouseDown -= eventHandler2;
+					_Buttof6.MouseDown -= mouseEventHandler;
 				}
 				_Buttof6 = value;
 				if (_Buttof6 != null)
 				{
 					_Buttof6.Click += eventHandler;
-					_Buttof6.MouseDown += eventHandler2;
+					_Buttof6.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -658,17 +658,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof7 != null)
 				{
 					_Buttof7.Click -= eventHandler;
-					_Buttof7.MouseDown -= eventHandler2;
+					_Buttof7.MouseDown -= mouseEventHandler;
 				}
 				_Buttof7 = value;
 				if (_Buttof7 != null)
 				{
 					_Buttof7.Click += eventHandler;
-					_Buttof7.MouseDown += eventHandler2;
+					_Buttof7.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -684,17 +684,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof8 != null)
 				{
 					_Buttof8.Click -= eventHandler;
-					_Buttof8.MouseDown -= eventHandler2;
+					_Buttof8.MouseDown -= mouseEventHandler;
 				}
 				_Buttof8 = value;
 				if (_Buttof8 != null)
 				{
 					_Buttof8.Click += eventHandler;
-					_Buttof8.MouseDown += eventHandler2;
+					_Buttof8.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -710,17 +710,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof9 != null)
 				{
 					_Buttof9.Click -= eventHandler;
-					_Buttof9.MouseDown -= eventHandler2;
+					_Buttof9.MouseDown -= mouseEventHandler;
 				}
 				_Buttof9 = value;
 				if (_Buttof9 != null)
 				{
 					_Buttof9.Click += eventHandler;
-					_Buttof9.MouseDown += eventHandler2;
+					_Buttof9.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -736,17 +736,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof10 != null)
 				{
 					_Buttof10.Click -= eventHandler;
-					_Buttof10.MouseDown -= eventHandler2;
+					_Buttof10.MouseDown -= mouseEventHandler;
 				}
 				_Buttof10 = value;
 				if (_Buttof10 != null)
 				{
 					_Buttof10.Click += eventHandler;
-					_Buttof10.MouseDown += eventHandler2;
+					_Buttof10.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -762,17 +762,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof11 != null)
 				{
 					_Buttof11.Click -= eventHandler;
-					_Buttof11.MouseDown -= eventHandler2;
+					_Buttof11.MouseDown -= mouseEventHandler;
 				}
 				_Buttof11 = value;
 				if (_Buttof11 != null)
 				{
 					_Buttof11.Click += eventHandler;
-					_Buttof11.MouseDown += eventHandler2;
+					_Buttof11.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -788,17 +788,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof12 != null)
 				{
 					_Buttof12.Click -= eventHandler;
-					_Buttof12.MouseDown -= eventHandler2;
+					_Buttof12.MouseDown -= mouseEventHandler;
 				}
 				_Buttof12 = value;
 				if (_Buttof12 != null)
 				{
 					_Buttof12.Click += eventHandler;
-					_Buttof12.MouseDown += eventHandler2;
+					_Buttof12.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -814,17 +814,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof13 != null)
 				{
 					_Buttof13.Click -= eventHandler;
-					_Buttof13.MouseDown -= eventHandler2;
+					_Buttof13.MouseDown -= mouseEventHandler;
 				}
 				_Buttof13 = value;
 				if (_Buttof13 != null)
 				{
 					_Buttof13.Click += eventHandler;
-					_Buttof13.MouseDown += eventHandler2;
+					_Buttof13.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -840,17 +840,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof14 != null)
 				{
 					_Buttof14.Click -= eventHandler;
-					_Buttof14.MouseDown -= eventHandler2;
+					_Buttof14.MouseDown -= mouseEventHandler;
 				}
 				_Buttof14 = value;
 				if (_Buttof14 != null)
 				{
 					_Buttof14.Click += eventHandler;
-					_Buttof14.MouseDown += eventHandler2;
+					_Buttof14.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -866,17 +866,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof15 != null)
 				{
 					_Buttof15.Click -= eventHandler;
-					_Buttof15.MouseDown -= eventHandler2;
+					_Buttof15.MouseDown -= mouseEventHandler;
 				}
 				_Buttof15 = value;
 				if (_Buttof15 != null)
 				{
 					_Buttof15.Click += eventHandler;
-					_Buttof15.MouseDown += eventHandler2;
+					_Buttof15.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -892,17 +892,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof16 != null)
 				{
 					_Buttof16.Click -= eventHandler;
-					_Buttof16.MouseDown -= eventHandler2;
+					_Buttof16.MouseDown -= mouseEventHandler;
 				}
 				_Buttof16 = value;
 				if (_Buttof16 != null)
 				{
 					_Buttof16.Click += eventHandler;
-					_Buttof16.MouseDown += eventHandler2;
+					_Buttof16.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -918,17 +918,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof17 != null)
 				{
 					_Buttof17.Click -= eventHandler;
-					_Buttof17.MouseDown -= eventHandler2;
+					_Buttof17.MouseDown -= mouseEventHandler;
 				}
 				_Buttof17 = value;
 				if (_Buttof17 != null)
 				{
 					_Buttof17.Click += eventHandler;
-					_Buttof17.MouseDown += eventHandler2;
+					_Buttof17.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -944,17 +944,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof18 != null)
 				{
 					_Buttof18.Click -= eventHandler;
-					_Buttof18.MouseDown -= eventHandler2;
+					_Buttof18.MouseDown -= mouseEventHandler;
 				}
 				_Buttof18 = value;
 				if (_Buttof18 != null)
 				{
 					_Buttof18.Click += eventHandler;
-					_Buttof18.MouseDown += eventHandler2;
+					_Buttof18.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -970,17 +970,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof19 != null)
 				{
 					_Buttof19.Click -= eventHandler;
-					_Buttof19.MouseDown -= eventHandler2;
+					_Buttof19.MouseDown -= mouseEventHandler;
 				}
 				_Buttof19 = value;
 				if (_Buttof19 != null)
 				{
 					_Buttof19.Click += eventHandler;
-					_Buttof19.MouseDown += eventHandler2;
+					_Buttof19.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -996,17 +996,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof20 != null)
 				{
 					_Buttof20.Click -= eventHandler;
-					_Buttof20.MouseDown -= eventHandler2;
+					_Buttof20.MouseDown -= mouseEventHandler;
 				}
 				_Buttof20 = value;
 				if (_Buttof20 != null)
 				{
 					_Buttof20.Click += eventHandler;
-					_Buttof20.MouseDown += eventHandler2;
+					_Buttof20.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1022,17 +1022,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof21 != null)
 				{
 					_Buttof21.Click -= eventHandler;
-					_Buttof21.MouseDown -= eventHandler2;
+					_Buttof21.MouseDown -= mouseEventHandler;
 				}
 				_Buttof21 = value;
 				if (_Buttof21 != null)
 				{
 					_Buttof21.Click += eventHandler;
-					_Buttof21.MouseDown += eventHandler2;
+					_Buttof21.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1048,17 +1048,17 @@ namespace ChatAID
 			set
 			{
 				System.EventHandler eventHandler = Button1_Click;
-				System.Windows.Forms.MouseEventHandler eventHandler2 = Button1_MouseDown;
+				System.Windows.Forms.MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				if (_Buttof22 != null)
 				{
 					_Buttof22.Click -= eventHandler;
-					_Buttof22.MouseDown -= eventHandler2;
+					_Buttof22.MouseDown -= mouseEventHandler;
 				}
 				_Buttof22 = value;
 				if (_Buttof22 != null)
 				{
 					_Buttof22.Click += eventHandler;
-					_Buttof22.MouseDown += eventHandler2;
+					_Buttof22.MouseDown += mouseEventHandler;
 				}
 			}
 		}

@@ -373,19 +373,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button1;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button1 = value;
 				button = _Button1;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -400,19 +400,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button2;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button2 = value;
 				button = _Button2;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -427,19 +427,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button3;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button3 = value;
 				button = _Button3;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -454,19 +454,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button4;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button4 = value;
 				button = _Button4;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -481,19 +481,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button5;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button5 = value;
 				button = _Button5;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -508,19 +508,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button6;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button6 = value;
 				button = _Button6;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -535,19 +535,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button7;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button7 = value;
 				button = _Button7;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -562,19 +562,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button8;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button8 = value;
 				button = _Button8;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -589,19 +589,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button9;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button9 = value;
 				button = _Button9;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -616,19 +616,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button10;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button10 = value;
 				button = _Button10;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -752,19 +752,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button11;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button11 = value;
 				button = _Button11;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -779,19 +779,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button12;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button12 = value;
 				button = _Button12;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -806,19 +806,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button13;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button13 = value;
 				button = _Button13;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -833,19 +833,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button14;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button14 = value;
 				button = _Button14;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -860,19 +860,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button15;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button15 = value;
 				button = _Button15;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -887,19 +887,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button16;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button16 = value;
 				button = _Button16;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -914,19 +914,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button17;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button17 = value;
 				button = _Button17;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -941,19 +941,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button18;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button18 = value;
 				button = _Button18;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -968,19 +968,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button19;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button19 = value;
 				button = _Button19;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -995,19 +995,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button20;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button20 = value;
 				button = _Button20;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1022,19 +1022,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button21;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button21 = value;
 				button = _Button21;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1049,19 +1049,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button22;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button22 = value;
 				button = _Button22;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1076,19 +1076,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button23;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button23 = value;
 				button = _Button23;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1103,19 +1103,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button24;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button24 = value;
 				button = _Button24;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1130,19 +1130,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button25;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button25 = value;
 				button = _Button25;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1157,19 +1157,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button26;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button26 = value;
 				button = _Button26;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
@@ -1184,19 +1184,19 @@ namespace ChatAID
 			set
 			{
 				EventHandler eventHandler = Button1_Click;
-				MouseEventHandler value2 = Button1_MouseDown;
+				MouseEventHandler mouseEventHandler = Button1_MouseDown;
 				Button button = _Button27;
 				if (button != null)
 				{
 					button.Click -= eventHandler;
-					button.MouseDown -= value2;
+					button.MouseDown -= mouseEventHandler;
 				}
 				_Button27 = value;
 				button = _Button27;
 				if (button != null)
 				{
 					button.Click += eventHandler;
-					button.MouseDown += value2;
+					button.MouseDown += mouseEventHandler;
 				}
 			}
 		}
