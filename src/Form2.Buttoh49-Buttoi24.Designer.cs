@@ -855,8 +855,8 @@ namespace ChatAID
 				if (_Buttoi24 != null)
 				{
 					_Buttoi24.Click += clickHandler;
-					// Last of the shared-handler buttons. Any button added later needs the same
-					// detach-then-attach setter to join the shared click and mouse-down behaviour.
+					// Any button added later needs the same detach-then-attach setter to join the
+					// shared click and mouse-down behaviour.
 					_Buttoi24.MouseDown += mouseDownHandler;
 				}
 			}

@@ -1656,8 +1656,7 @@ namespace ChatAID
 
 		/// <summary>
 		/// The second context menu carries the capture on and capture off pair and the settings
-		/// entries. The two capture items are opposite states of one switch, and only one of them
-		/// is meant to be enabled at a time.
+		/// entries. 打开捕捉 starts the capture loop while it is stopped, and 关闭捕捉 stops it.
 		/// </summary>
 		[AccessedThroughProperty("ContextMenuStrip2")]
 		private ContextMenuStrip _ContextMenuStrip2;
